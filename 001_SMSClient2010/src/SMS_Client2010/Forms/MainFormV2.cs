@@ -8,6 +8,7 @@ using System.Diagnostics;
 using System.Net;
 using System.IO;
 using System.Text;
+using SMS_Client_Consol;
 
 namespace SMS_Client2010
 {

@@ -146,6 +146,10 @@ namespace SMS_Client2010.ru.velnolia.srvus {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void InformationServicesCompletedEventHandler(object sender, InformationServicesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class InformationServicesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,6 +169,10 @@ namespace SMS_Client2010.ru.velnolia.srvus {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void AddSendSMSUserCompletedEventHandler(object sender, AddSendSMSUserCompletedEventArgs e);
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]

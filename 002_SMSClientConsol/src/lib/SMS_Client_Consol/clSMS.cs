@@ -2,6 +2,7 @@ using System;
 using System.Data.OleDb;
 
 using SMS_Client_Consol.com.devinosms.gw1;
+using SMS_Client2010;
 
 namespace SMS_Client_Consol
 {
@@ -25,6 +26,7 @@ namespace SMS_Client_Consol
         public bool IsSend;//--признак отправки всем
         public int countSMS;//колво отправленных смс
         public int num_err;
+        public int maxCountPacket;//--макс. кол-во SMS в пакете
 
         //-----------------------------
         //--Заполняем массив, для отправки сообщений
@@ -103,6 +105,10 @@ namespace SMS_Client_Consol
                             cm.Parameters.AddWithValue("@idGroup", idGroup[i] ?? "");
                             cm.Parameters.AddWithValue("@NameGroup", NameGroup[i] ?? "");
                             cm.ExecuteNonQuery();
+                            cm.CommandText = "UPDATE [User] SET SELECTED = False WHERE ID = ?;";
+                            cm.Parameters.Clear();
+                            cm.Parameters.AddWithValue("@ID", ab_id[i] ?? "");
+                            cm.ExecuteNonQuery();
                         }
                         else
                         {
@@ -136,6 +142,10 @@ namespace SMS_Client_Consol
                             cm.Parameters.AddWithValue("@TIME", DateTime.Now.ToShortTimeString());
                             cm.Parameters.AddWithValue("@idGroup", idGroup[i] ?? "");
                             cm.Parameters.AddWithValue("@NameGroup", NameGroup[i] ?? "");
+                            cm.ExecuteNonQuery();
+                            cm.CommandText = "UPDATE [User] SET SELECTED = False WHERE ID = ?;";
+                            cm.Parameters.Clear();
+                            cm.Parameters.AddWithValue("@ID", ab_id[i] ?? "");
                             cm.ExecuteNonQuery();
                         }
                         else
