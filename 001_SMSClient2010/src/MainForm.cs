@@ -418,13 +418,13 @@ namespace SMS_Client2010
             if (x86 == null)
             {
                 mdlConst.GetInfoNewVersion((bool)dsMain1.Property.Rows[0]["Proxy"], dsMain1.Property.Rows[0]["AdressPr"].ToString(), dsMain1.Property.Rows[0]["PortPr"].ToString(), dsMain1.Property.Rows[0]["NamePr"].ToString(), dsMain1.Property.Rows[0]["PassPr"].ToString());
-                Process.Start("http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update.rar");
+                Process.Start("xdg-open", "http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update.rar");
                 Close();
             }
             else
             {
                 mdlConst.GetInfoNewVersion((bool)dsMain1.Property.Rows[0]["Proxy"], dsMain1.Property.Rows[0]["AdressPr"].ToString(), dsMain1.Property.Rows[0]["PortPr"].ToString(), dsMain1.Property.Rows[0]["NamePr"].ToString(), dsMain1.Property.Rows[0]["PassPr"].ToString());
-                Process.Start("http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update-x64.rar");
+                Process.Start("xdg-open", "http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update-x64.rar");
                 Close();
             }
         }

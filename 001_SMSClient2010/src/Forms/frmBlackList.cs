@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace SMS_Client2010
@@ -12,6 +13,20 @@ namespace SMS_Client2010
         }
 
         private dsMain dsMain1;
+
+        private void butAdd_Click(object sender, EventArgs e)
+        {
+            //новая строка добавляется сразу в таблицу и открывается для ввода
+            dsMain1.BlackList.Rows.Add(dsMain1.BlackList.NewRow());
+            dgBlackList.CurrentCell = dgBlackList.Rows[dgBlackList.Rows.Count - 1].Cells[0];
+            dgBlackList.BeginEdit(true);
+        }
+
+        private void butDel_Click(object sender, EventArgs e)
+        {
+            if (bsBlackList.Current != null)
+                bsBlackList.RemoveCurrent();
+        }
 
         private void frmBlackList_FormClosing(object sender, FormClosingEventArgs e)
         {

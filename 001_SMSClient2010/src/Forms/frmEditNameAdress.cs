@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -17,6 +18,20 @@ namespace SMS_Client2010
 
         private dsMain dsMain1;
         private DataTable tblOld;
+
+        private void butAdd_Click(object sender, EventArgs e)
+        {
+            //новая строка добавляется сразу в таблицу и открывается для ввода
+            dsMain1.NameAdress.Rows.Add(dsMain1.NameAdress.NewRow());
+            dgNameAdress.CurrentCell = dgNameAdress.Rows[dgNameAdress.Rows.Count - 1].Cells[0];
+            dgNameAdress.BeginEdit(true);
+        }
+
+        private void butDel_Click(object sender, EventArgs e)
+        {
+            if (bsNameAdress.Current != null)
+                bsNameAdress.RemoveCurrent();
+        }
 
         private void frmEditNameAdress_FormClosing(object sender, FormClosingEventArgs e)
         {

@@ -7,10 +7,11 @@ namespace SMS_Client2010
 {
     partial class frmPattern
     {
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button butAdd;
+        private System.Windows.Forms.Button butDel;
         private System.Windows.Forms.DataGridView dgPattern;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NamePattern;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TextPattern;
+        private System.Windows.Forms.DataGridViewTextBoxColumn namePatternDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn textPatternDataGridViewTextBoxColumn;
         private System.Windows.Forms.BindingSource bsPattern;
         private System.Windows.Forms.Button butOK;
         private System.Windows.Forms.Button butEsc;
@@ -30,10 +31,11 @@ namespace SMS_Client2010
         {
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.label1 = new System.Windows.Forms.Label();
+            this.butAdd = new System.Windows.Forms.Button();
+            this.butDel = new System.Windows.Forms.Button();
             this.dgPattern = new System.Windows.Forms.DataGridView();
-            this.NamePattern = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.TextPattern = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.namePatternDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.textPatternDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bsPattern = new System.Windows.Forms.BindingSource(this.components);
             this.butOK = new System.Windows.Forms.Button();
             this.butEsc = new System.Windows.Forms.Button();
@@ -41,18 +43,41 @@ namespace SMS_Client2010
             ((System.ComponentModel.ISupportInitialize)(this.bsPattern)).BeginInit();
             this.SuspendLayout();
             // 
-            // label1
+            // butAdd
             // 
-            this.label1.AutoSize = true;
-            this.label1.ForeColor = System.Drawing.Color.Gray;
-            this.label1.Location = new System.Drawing.Point(12, 9);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(420, 13);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Новый шаблон вводится в последней строке, выделенная строка удаляется клавишей Delete";
+            this.butAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.butAdd.BackColor = System.Drawing.Color.White;
+            this.butAdd.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
+            this.butAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.butAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.butAdd.ForeColor = System.Drawing.Color.SteelBlue;
+            this.butAdd.Location = new System.Drawing.Point(12, 12);
+            this.butAdd.Name = "butAdd";
+            this.butAdd.Size = new System.Drawing.Size(100, 25);
+            this.butAdd.TabIndex = 0;
+            this.butAdd.Text = "Добавить";
+            this.butAdd.UseVisualStyleBackColor = false;
+            this.butAdd.Click += new System.EventHandler(this.butAdd_Click);
+            // 
+            // butDel
+            // 
+            this.butDel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.butDel.BackColor = System.Drawing.Color.White;
+            this.butDel.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
+            this.butDel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.butDel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.butDel.ForeColor = System.Drawing.Color.SteelBlue;
+            this.butDel.Location = new System.Drawing.Point(118, 12);
+            this.butDel.Name = "butDel";
+            this.butDel.Size = new System.Drawing.Size(100, 25);
+            this.butDel.TabIndex = 1;
+            this.butDel.Text = "Удалить";
+            this.butDel.UseVisualStyleBackColor = false;
+            this.butDel.Click += new System.EventHandler(this.butDel_Click);
             // 
             // dgPattern
             // 
+            this.dgPattern.AllowUserToAddRows = false;
             this.dgPattern.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
@@ -61,29 +86,29 @@ namespace SMS_Client2010
             this.dgPattern.BackgroundColor = System.Drawing.Color.White;
             this.dgPattern.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgPattern.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.NamePattern,
-            this.TextPattern});
+            this.namePatternDataGridViewTextBoxColumn,
+            this.textPatternDataGridViewTextBoxColumn});
             this.dgPattern.DataSource = this.bsPattern;
-            this.dgPattern.Location = new System.Drawing.Point(12, 30);
+            this.dgPattern.Location = new System.Drawing.Point(12, 43);
             this.dgPattern.Name = "dgPattern";
-            this.dgPattern.Size = new System.Drawing.Size(586, 270);
-            this.dgPattern.TabIndex = 1;
+            this.dgPattern.Size = new System.Drawing.Size(586, 257);
+            this.dgPattern.TabIndex = 2;
             // 
-            // NamePattern
+            // namePatternDataGridViewTextBoxColumn
             // 
-            this.NamePattern.DataPropertyName = "NamePattern";
-            this.NamePattern.HeaderText = "Название шаблона";
-            this.NamePattern.Name = "NamePattern";
-            this.NamePattern.Width = 160;
+            this.namePatternDataGridViewTextBoxColumn.DataPropertyName = "NamePattern";
+            this.namePatternDataGridViewTextBoxColumn.HeaderText = "Название шаблона";
+            this.namePatternDataGridViewTextBoxColumn.Name = "namePatternDataGridViewTextBoxColumn";
+            this.namePatternDataGridViewTextBoxColumn.Width = 160;
             // 
-            // TextPattern
+            // textPatternDataGridViewTextBoxColumn
             // 
-            this.TextPattern.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.TextPattern.DataPropertyName = "TextPattern";
+            this.textPatternDataGridViewTextBoxColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.textPatternDataGridViewTextBoxColumn.DataPropertyName = "TextPattern";
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.TextPattern.DefaultCellStyle = dataGridViewCellStyle1;
-            this.TextPattern.HeaderText = "Текст шаблона";
-            this.TextPattern.Name = "TextPattern";
+            this.textPatternDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle1;
+            this.textPatternDataGridViewTextBoxColumn.HeaderText = "Текст шаблона";
+            this.textPatternDataGridViewTextBoxColumn.Name = "textPatternDataGridViewTextBoxColumn";
             // 
             // butOK
             // 
@@ -99,7 +124,7 @@ namespace SMS_Client2010
             this.butOK.Location = new System.Drawing.Point(12, 313);
             this.butOK.Name = "butOK";
             this.butOK.Size = new System.Drawing.Size(121, 29);
-            this.butOK.TabIndex = 2;
+            this.butOK.TabIndex = 3;
             this.butOK.Text = "Сохранить";
             this.butOK.UseVisualStyleBackColor = false;
             // 
@@ -117,7 +142,7 @@ namespace SMS_Client2010
             this.butEsc.Location = new System.Drawing.Point(477, 313);
             this.butEsc.Name = "butEsc";
             this.butEsc.Size = new System.Drawing.Size(121, 29);
-            this.butEsc.TabIndex = 3;
+            this.butEsc.TabIndex = 4;
             this.butEsc.Text = "Отмена";
             this.butEsc.UseVisualStyleBackColor = false;
             // 
@@ -128,7 +153,8 @@ namespace SMS_Client2010
             this.BackColor = System.Drawing.Color.White;
             this.CancelButton = this.butEsc;
             this.ClientSize = new System.Drawing.Size(610, 354);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.butAdd);
+            this.Controls.Add(this.butDel);
             this.Controls.Add(this.dgPattern);
             this.Controls.Add(this.butOK);
             this.Controls.Add(this.butEsc);
@@ -142,7 +168,6 @@ namespace SMS_Client2010
             ((System.ComponentModel.ISupportInitialize)(this.dgPattern)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsPattern)).EndInit();
             this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }

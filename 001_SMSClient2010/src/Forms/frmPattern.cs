@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace SMS_Client2010
@@ -12,6 +13,20 @@ namespace SMS_Client2010
         }
 
         private dsMain dsMain1;
+
+        private void butAdd_Click(object sender, EventArgs e)
+        {
+            //новая строка добавляется сразу в таблицу и открывается для ввода
+            dsMain1.Pattern.Rows.Add(dsMain1.Pattern.NewRow());
+            dgPattern.CurrentCell = dgPattern.Rows[dgPattern.Rows.Count - 1].Cells[0];
+            dgPattern.BeginEdit(true);
+        }
+
+        private void butDel_Click(object sender, EventArgs e)
+        {
+            if (bsPattern.Current != null)
+                bsPattern.RemoveCurrent();
+        }
 
         private void frmPattern_FormClosing(object sender, FormClosingEventArgs e)
         {

@@ -625,38 +625,38 @@ namespace SMS_Client2010
 		private void linkRegWeb_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkRegWeb.LinkVisited = true;
-			Process.Start("http://my.sms-service.example/Registration.aspx");
+			Process.Start("xdg-open", "http://my.sms-service.example/Registration.aspx");
 		}
 
 		private void linkEnterWeb_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkEnterWeb.LinkVisited = true;
-			Process.Start("http://my.sms-service.example/Default.aspx?Login="+Uri.EscapeDataString(txtRegLogin.Text)+"&Password="+Uri.EscapeDataString(txtPass.Text));
+			Process.Start("xdg-open", "http://my.sms-service.example/Default.aspx?Login="+Uri.EscapeDataString(txtRegLogin.Text)+"&Password="+Uri.EscapeDataString(txtPass.Text));
 		}
 
 		private void linkTestWeb_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkTestWeb.LinkVisited = true;
-			Process.Start("http://www.sms-service.example/info_test.html");
+			Process.Start("xdg-open", "http://www.sms-service.example/info_test.html");
 		}
 
 		private void linkMailInfo_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkMailInfo.LinkVisited = true;
-			Process.Start("mailto:info@sms-service.example");
+			Process.Start("xdg-open", "mailto:info@sms-service.example");
 		}
 
 		private void linkMailSupport_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkMailSupport.LinkVisited = true;
-			Process.Start("mailto:support@sms-service.example");
+			Process.Start("xdg-open", "mailto:support@sms-service.example");
 		}
 
 
 		private void linkHTTP_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkHTTP.LinkVisited = true;
-			Process.Start("http://www.sms-service.example/");
+			Process.Start("xdg-open", "http://www.sms-service.example/");
 		}
 
 		#endregion 
