@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Text;
 
 namespace FastReport
 {
@@ -27,8 +26,7 @@ namespace FastReport
 
         public void ShowReport()
         {
-            // UTF-8 whatever the locale, so that Russian texts are readable
-            StreamWriter output = new StreamWriter(Console.OpenStandardOutput(), new UTF8Encoding(false));
+            TextWriter output = Console.Out;
             output.WriteLine("Report: " + fileName);
             foreach (UserDataDemo.FrxDataTable table in tables)
             {
