@@ -192,29 +192,18 @@ namespace SMS_Client2010.Tests
             MainForm f = Ui.Start(null, Setup + Rows.Replace("'Акция', 'Доставлено', datetime('now', 'localtime', 'start of day', '-2 days')",
                 "'" + longText + "', 'Доставлено', datetime('now', 'localtime', 'start of day', '-2 days')"));
             f.Call("linkReportSMS_LinkClicked", Link);
-            string report = Stdout(() => f.Call("butPrintSender_Click"));
+            string report = Ui.Printed(() => f.Call("butPrintSender_Click"));
             Assert.StartsWith("Report: report_sms.fr3\nTable: Interval\n", report);
             Assert.DoesNotContain("79160000001", report);
             Assert.Contains("79160000002\t" + longText + "\tДоставлено\t", report);
             Assert.Contains("79160000004\tАкция\tОтправлено\t", report);
             Assert.DoesNotContain("79160000005", report);
 
-            string[] lines = Stdout(() => f.Call("butPrintAll_Click")).TrimEnd('\n').Split('\n');
+            string[] lines = Ui.Printed(() => f.Call("butPrintAll_Click")).TrimEnd('\n').Split('\n');
             Assert.Equal("Report: report_sms_all.fr3", lines[0]);
             Assert.Equal(new[] { DateTime.Today.AddDays(-2).ToLongDateString() + "\t1\t2\t0.84\t" + longText,
                 DateTime.Today.ToLongDateString() + "\t2\t2\t0.84\tАкция" }, lines.Skip(6));
             f.Dispose();
-        }
-
-        // what the action prints
-        static string Stdout(Action action)
-        {
-            TextWriter saved = Console.Out;
-            StringWriter output = new StringWriter { NewLine = "\n" };
-            Console.SetOut(output);
-            try { action(); }
-            finally { Console.SetOut(saved); }
-            return output.ToString();
         }
     }
 }

@@ -153,5 +153,16 @@ namespace SMS_Client2010.Tests
         }
 
         public static readonly List<string> Output = new List<string>();
+
+        // what the action prints (the report stand-in prints the reports)
+        public static string Printed(Action action)
+        {
+            TextWriter saved = Console.Out;
+            StringWriter output = new StringWriter { NewLine = "\n" };
+            Console.SetOut(output);
+            try { action(); }
+            finally { Console.SetOut(saved); }
+            return output.ToString();
+        }
     }
 }

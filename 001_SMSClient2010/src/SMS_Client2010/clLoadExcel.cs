@@ -128,13 +128,13 @@ namespace SMS_Client2010
             return v.ToString().Trim();
         }
 
-        //--Пол: м/муж - 1, ж/жен - 2
+        //--Пол: м/муж - 1, ж/жен - 2, не указан - 1, как у нового абонента
         private object GetSex(object[] row, int col)
         {
             string s = GetText(row, col).ToLower();
             if (s.StartsWith("м")) return 1;
             if (s.StartsWith("ж")) return 2;
-            return DBNull.Value;
+            return 1;
         }
 
         //--Дата: ячейка с датой или текст даты

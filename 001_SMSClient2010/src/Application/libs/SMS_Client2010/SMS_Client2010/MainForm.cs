@@ -30,7 +30,7 @@ namespace SMS_Client2010
 
                 string s = "Загрузка данных номеров абонентов из файла Excel успешно завершена!";
                 s = s + " \nПри загрузке данных выполнена игнорирование дублирующих номеров абонентов!";
-                if (!(exc.delBase)) s = s + " \nПри загрузке старая база абонентов успешно удалена!";
+                if (exc.delBase) s = s + " \nПри загрузке старая база абонентов успешно удалена!";
                 MessageBox.Show(s, "Импорт!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 mdlConst.CreateEvent("Успешная загрузка внешней базы абонентов!", 2, false);
                 lblNumAbInGroup.Text = "Список абонентов выбранной группы. Всего абонентов - " + dgAllAbonent.Rows.Count.ToString();
@@ -701,13 +701,13 @@ namespace SMS_Client2010
             if (txtFilt2.Text != "")
             {
                 s = MakeStrF(txtFilt2.Text, cbFiltPole2.SelectedIndex);
-                if (filtAb != "") filtAb = filtAb + " and ";
+                if (filtAb != "" && s != "") filtAb = filtAb + " and ";
                 filtAb = filtAb + s;
             }
             if (txtFilt3.Text != "")
             {
                 s = MakeStrF(txtFilt3.Text, cbFiltPole3.SelectedIndex);
-                if (filtAb != "") filtAb = filtAb + " and ";
+                if (filtAb != "" && s != "") filtAb = filtAb + " and ";
                 filtAb = filtAb + s;
             }
             if (filtAb != "" && filtGAb != "")
@@ -758,7 +758,7 @@ namespace SMS_Client2010
                 dataTable.Columns.Add("Pole3", typeof(string));
                 dataTable.Columns.Add("Pole4", typeof(string));
 
-                foreach (DataRow row in dvAllAb.Table.Rows)
+                foreach (DataRow row in dvAllAb.Table.Select())
                 {
                     dataTable.Rows.Add(row["PHONE_USER"].ToString(), 
                         row["FAMIL_USER"].ToString(), 
