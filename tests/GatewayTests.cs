@@ -89,7 +89,13 @@ namespace SMS_Client2010.Tests
             f.Call("butSend_Click");
             f.Get<TextBox>("txtTextSMS").Text = "Тест";
             f.Get<CheckBox>("chkSetTime").Checked = true;
-            f.Get<DateTimePicker>("dtTimeSend").Value = DateTime.Now.AddHours(-1);
+            DateTimePicker time = f.Get<DateTimePicker>("dtTimeSend");
+            time.Value = DateTime.Now.AddHours(-1);
+            Assert.True(time.Value > DateTime.Now);
+            time.Value = DateTime.Now.AddDays(1);
+            Assert.Equal(DateTime.Now.AddDays(1).ToLongDateString(), f.Get<Label>("lblDateSend").Text);
+            time.Value = DateTime.Now.AddMilliseconds(200);
+            System.Threading.Thread.Sleep(300);
             Ui.Answer("Yes");
             f.Call("butSend_Click");
             f.Get<CheckBox>("chkSetTime").Checked = false;
@@ -98,7 +104,7 @@ namespace SMS_Client2010.Tests
             Ui.Answer("Yes", "Yes");
             f.Call("butSend_Click");
             const string noInternet = "Внимание! Возможно отсутствует подключение к сети Интернет. Вы хотите продолжить?";
-            Assert.Equal(new[] { "Текст SMS сообщения не может быть пустым! Рассылка не отправлена.",
+            Assert.Equal(new[] { "Текст SMS сообщения не может быть пустым! Рассылка не отправлена.", "Выбранная дата меньше текущей!",
                 "Назначенное время рассылки прошло! Рассылка не отправлена.", noInternet, noInternet,
                 "Ваш баланс недостаточен для отправки SMS рассылки. Пополните счет!" }, Ui.Messages.Where(m => !m.StartsWith("Сформирована")));
             Assert.Equal(0L, Ui.Db("SELECT COUNT(*) FROM GurnalSMSString"));
@@ -166,11 +172,11 @@ namespace SMS_Client2010.Tests
             f.Call("butError_Click");
             Assert.Equal("79160000002,79160000004", Phones(rows));
             f.Get<DateTimePicker>("dtHome").Value = DateTime.Today.AddDays(-3);
-            f.Call("dtHome_CloseUp");
             Assert.Equal(4, rows.Count);
             f.Get<DateTimePicker>("dtEnd").Value = DateTime.Today.AddDays(1);
-            f.Call("dtEnd_CloseUp");
             Assert.Equal(5, rows.Count);
+            f.Call("butGut_Click");
+            Assert.Equal("79160000004,79160000005", Phones(rows));
             DataRow property = f.Get<dsMain>("dsMain1").Property.Rows[0];
             Assert.Equal(DateTime.Today.AddDays(-3), DateTime.Parse(property["DATE_HOME"].ToString()));
             Assert.Equal(DateTime.Today.AddDays(1), DateTime.Parse(property["DATE_END"].ToString()));

@@ -1021,6 +1021,7 @@ namespace SMS_Client2010
             this.dtTimeSend.Size = new System.Drawing.Size(140, 20);
             this.dtTimeSend.TabIndex = 15;
             this.dtTimeSend.CloseUp += new System.EventHandler(this.dtTimeSend_CloseUp);
+            this.dtTimeSend.ValueChanged += new System.EventHandler(this.dtTimeSend_CloseUp);
             // 
             // label21
             // 
@@ -1698,6 +1699,7 @@ namespace SMS_Client2010
             this.dtHome.Size = new System.Drawing.Size(110, 20);
             this.dtHome.TabIndex = 1;
             this.dtHome.CloseUp += new System.EventHandler(this.dtHome_CloseUp);
+            this.dtHome.ValueChanged += new System.EventHandler(this.dtHome_CloseUp);
             // 
             // label22
             // 
@@ -1715,6 +1717,7 @@ namespace SMS_Client2010
             this.dtEnd.Size = new System.Drawing.Size(110, 20);
             this.dtEnd.TabIndex = 3;
             this.dtEnd.CloseUp += new System.EventHandler(this.dtEnd_CloseUp);
+            this.dtEnd.ValueChanged += new System.EventHandler(this.dtEnd_CloseUp);
             this.dtEnd.ValueChanged += new System.EventHandler(this.dtEnd_ValueChanged);
             // 
             // label29
