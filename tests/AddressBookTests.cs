@@ -147,6 +147,8 @@ namespace SMS_Client2010.Tests
         {
             MainForm f = Ui.Start(null, Book);
             DataView dv = f.Get<DataView>("dvAllAb");
+            f.Get<TextBox>("txtFilt1").Text = "Петров[";
+            Assert.Equal(0, dv.Count);
             f.Get<TextBox>("txtFilt1").Text = "Петров";
             Assert.Equal("Список отобранных абонентов. Всего абонентов - 2", Label(f));
             f.Get<ComboBox>("cbFiltPole2").SelectedIndex = 5;

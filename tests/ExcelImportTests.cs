@@ -78,6 +78,31 @@ wb.save(sys.argv[1])
             Assert.Equal(book + " 12345 0", Ui.Db("SELECT FilePath || ' ' || Family || Name || Phone || Sex || Birthday || ' ' || DelOld FROM PropExcel"));
         }
 
+        // the database refuses a row: the import stops there and says so, with the database's error
+        [Fact]
+        public void DatabaseErrorStopsImportWithErrorMessage()
+        {
+            string dir = Ui.NewDir();
+            string book = Path.Combine(dir, "abon.xlsx");
+            File.WriteAllText(Path.Combine(dir, "book.py"), @"import sys, openpyxl
+wb = openpyxl.Workbook()
+for phone in ['79001110001', '79001110002', '79001110003']:
+    wb.active.append([phone])
+wb.save(sys.argv[1])
+");
+            Assert.True(Ui.Run("/usr/bin/python3", "book.py " + book).WaitForExit(30000));
+            MainForm f = Start(dir, book);
+            Ui.Db("CREATE TRIGGER full BEFORE INSERT ON [User] WHEN NEW.PHONE_USER = '79001110002' BEGIN SELECT RAISE(ABORT, 'база заблокирована'); END");
+            Ui.OnDialog<frmNastrLoadExcel>(d => { d.chkLoadAdd.Checked = true; d.chkIsHeader.Checked = false; d.txtPhone.Text = "1"; });
+            Ui.Answer("Yes");
+            f.Call("butLoadExcel_Click");
+            Assert.True(Ui.Pump(() => Ui.Messages.Count == 2));
+            Assert.StartsWith("Загрузка данных номеров абонентов из файла Excel прервана! Обработано 1 записей из 3. \n", Ui.Messages[1]);
+            Assert.Contains("база заблокирована", Ui.Messages[1]);
+            Assert.Equal("79001110001", Ui.Db("SELECT group_concat(PHONE_USER) FROM [User] WHERE IDGroup = 2 AND ID > 2"));
+            f.Dispose();
+        }
+
         [Fact]
         public void FileThatIsNotWorkbookGivesErrorEvent()
         {

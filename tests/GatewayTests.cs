@@ -80,6 +80,42 @@ namespace SMS_Client2010.Tests
             f.Dispose();
         }
 
+        // a timed mailing goes to the gateway's timed-sending service with its time; until then the messages wait there
+        [Fact]
+        public void TimedMailingIsHeldByTheGatewayUntilItsTime()
+        {
+            MainForm f = Ui.Start(null, Setup + Three);
+            f.Get<TextBox>("txtTextSMS").Text = "Тест";
+            f.Get<CheckBox>("chkSetTime").Checked = true;
+            DateTime time = DateTime.Now.AddDays(1);
+            f.Get<DateTimePicker>("dtTimeSend").Value = time;
+            Ui.Answer("Yes");
+            f.Call("butSend_Click");
+            Assert.True(Ui.Pump(() => !f.Get<Timer>("timerSend").Enabled));
+            lock (Ui.Output) Assert.Contains(Ui.Output, l => l.Contains("SendTimeTextMessage OK_Operation_Completed to=79161234567 ")
+                && l.EndsWith(" at=" + time.ToString("yyyy-MM-ddTHH:mm:ss")));
+            f.Call("linkReportSMS_LinkClicked", Link);
+            f.Call("butRefreshStatus_Click");
+            Assert.True(Ui.Pump(() => Ui.Messages.Contains("Запрос успешно выполнен!")));
+            Assert.Equal("79161234567 Неизвестно Тест|79990000000 Неизвестно Тест", Journal());
+            f.Dispose();
+        }
+
+        // the journal refuses a row while sending: the sending stops, its error is shown with the numbers left unsent
+        [Fact]
+        public void DatabaseErrorWhileSendingIsShown()
+        {
+            MainForm f = Ui.Start(null, Setup + Three + "CREATE TRIGGER full BEFORE INSERT ON GurnalSMSString WHEN NEW.PHONE_NAMBER = '79990000000'"
+                + " BEGIN SELECT RAISE(ABORT, 'журнал переполнен'); END;");
+            f.Get<TextBox>("txtTextSMS").Text = "Тест";
+            Ui.Answer("Yes");
+            f.Call("butSend_Click");
+            Assert.True(Ui.Pump(() => !f.Get<Timer>("timerSend").Enabled));
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Внимание! Во время отправки на некоторые номера отправки не произошло!!!") && m.Contains("журнал переполнен"));
+            Assert.Equal("1,3", Ui.Db("SELECT group_concat(ID) FROM [User] WHERE SELECTED"));
+            f.Dispose();
+        }
+
         [Fact]
         public void MailingStopsOnEmptyTextPastTimeNoInternetAndShortBalance()
         {
@@ -165,6 +201,10 @@ namespace SMS_Client2010.Tests
             MainForm f = Ui.Start(null, Setup + Rows);
             DataView rows = f.Get<DataView>("dvOtpr");
             f.Call("linkReportSMS_LinkClicked", Link);
+            Assert.Equal(3, rows.Count);
+            // addressee errors hidden and shown again: the other errors stay shown
+            f.Call("butErrPhone_Click");
+            f.Call("butErrPhone_Click");
             Assert.Equal(3, rows.Count);
             f.Call("butGut_Click");
             Assert.Equal("79160000003,79160000004", Phones(rows));

@@ -12,12 +12,12 @@ namespace SMS_Client2010.Tests
 {
     public class MailTests
     {
-        // two subscribers with an e-mail and one without; the SMTP settings point at smtpPort
-        static MainForm StartWithSubscribers(int smtpPort)
+        // two subscribers with an e-mail and one without, after those of `first`; the SMTP settings point at smtpPort
+        static MainForm StartWithSubscribers(int smtpPort, string first = "")
         {
             Ui.NewDir();
             Ui.Db("UPDATE [Login] SET REGISTER = 1; UPDATE Property SET Email = 'shop@example.org', SMTPServer = '127.0.0.1', SMTPPort = " + smtpPort + ";" +
-                "INSERT INTO [User] (NAME_USER, FAMIL_USER, PHONE_USER, Mail, IDGroup) VALUES ('Анна', 'Котова', '79001', 'anna@example.org', 1), ('Иван', 'Лисин', '79002', 'ivan@example.org', 1), ('Олег', 'Ежов', '79003', '', 1)");
+                "INSERT INTO [User] (NAME_USER, FAMIL_USER, PHONE_USER, Mail, IDGroup) VALUES " + first + "('Анна', 'Котова', '79001', 'anna@example.org', 1), ('Иван', 'Лисин', '79002', 'ivan@example.org', 1), ('Олег', 'Ежов', '79003', '', 1)");
             MainForm f = Ui.Start(Environment.CurrentDirectory);
             Ui.OnDialog<frmAbonents>(d => d.Call("butSelAll_Click"));
             f.Call("butSel_Click");
@@ -35,18 +35,27 @@ namespace SMS_Client2010.Tests
             return Regex.Split(s, "MESSAGE FOLLOWS").Skip(1).ToArray();
         }
 
-        [Fact]
-        public void MailingSendsOwnMessageWithAttachmentToEachSelected()
+        // an SMTP server (aiosmtpd) on a free port, its messages printed to Ui.Output
+        static System.Diagnostics.Process Smtp(out int port)
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            int p = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             lock (Ui.Output) Ui.Output.Clear();
-            var smtp = Ui.Run("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:" + port);
+            var smtp = Ui.Run("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:" + p);
+            Assert.True(Ui.Pump(() => { try { new TcpClient("127.0.0.1", p).Close(); return true; } catch (SocketException) { return false; } }));
+            port = p;
+            return smtp;
+        }
+
+        [Fact]
+        public void MailingSendsOwnMessageWithAttachmentToEachSelected()
+        {
+            int port;
+            var smtp = Smtp(out port);
             try
             {
-                Assert.True(Ui.Pump(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }));
                 MainForm f = StartWithSubscribers(port);
                 DataGridView dg = f.Get<DataGridView>("dgMail");
                 Assert.Equal(2, dg.RowCount);
@@ -64,6 +73,26 @@ namespace SMS_Client2010.Tests
                 Assert.Equal(0, dg.RowCount);
                 Assert.Equal(0L, Ui.Db("SELECT COUNT(*) FROM [User] WHERE SELECTED"));
                 Assert.Equal("Выполнено!", Ui.Db("SELECT TypeEvent FROM Gurnal_Event WHERE TextEvent LIKE 'Рассылка E-mail%'"));
+                f.Dispose();
+            }
+            finally { smtp.Kill(); }
+        }
+
+        // a message that can't be sent (an address that is not one) is skipped, the others go, the user is told
+        [Fact]
+        public void BadAddressIsReportedAndTheOthersAreSent()
+        {
+            int port;
+            var smtp = Smtp(out port);
+            try
+            {
+                MainForm f = StartWithSubscribers(port, "('Петр', 'Ежов', '79000', 'ezhov(at)example', 1), ");
+                Assert.Equal(3, f.Get<DataGridView>("dgMail").RowCount);
+                f.Get<TextBox>("txtTheme").Text = "Скидка";
+                f.Call("butSendMail_Click");
+                Assert.True(Ui.Pump(() => !f.Get<Timer>("timerMail").Enabled));
+                Assert.Contains(Ui.Messages, m => m.StartsWith("Рассылка E-mail завершена с ошибками! Не отправлено писем: 1 \nezhov(at)example: "));
+                Assert.True(Ui.Pump(() => Received().Length == 2));
                 f.Dispose();
             }
             finally { smtp.Kill(); }

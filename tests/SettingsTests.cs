@@ -61,8 +61,9 @@ namespace SMS_Client2010.Tests
 
             f.Get<TextBox>("txtSMSCount").Text = "201";
             f.Get<TextBox>("txtBLCount").Text = "три";
+            f.Get<TextBox>("txtSMTPPort").Text = "58x";
             f.Call("butSave_Click");
-            Assert.Equal("1 1", Ui.Db("SELECT MaxCountPacked || ' ' || CountBL FROM Property"));
+            Assert.Equal("1 1 587", Ui.Db("SELECT MaxCountPacked || ' ' || CountBL || ' ' || SMTPPort FROM Property"));
             f.Get<CheckBox>("chkProxy").Checked = false;
             Assert.False(adr.Enabled || f.Get<TextBox>("txtPrName").Enabled);
             f.Dispose();

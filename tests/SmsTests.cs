@@ -26,18 +26,18 @@ namespace SMS_Client2010.Tests
         {
             MainForm f = Ui.Start(null, Reg + Ab(1, "Иванов", "79161234561", selected: 1) + Ab(2, "Петров", "79161234562", selected: 1));
             TextBox txt = f.Get<TextBox>("txtTextSMS");
-            txt.Text = "Привет, ";
-            Assert.Equal("8 62 1 2", Counters(f));
+            txt.Text = "Спасибо, ";
+            Assert.Equal("9 61 1 2", Counters(f));
             txt.SelectionStart = txt.TextLength;
             f.Call("tsmNameUser_Click");
-            Assert.Equal("Привет, @Name", txt.Text);
+            Assert.Equal("Спасибо, @Name", txt.Text);
 
             f.Call("tsmAddToPattern_Click");
-            Assert.Equal("Привет, @Name", Ui.Db("SELECT TextPattern FROM Pattern"));
+            Assert.Equal("Спасибо, @Name", Ui.Db("SELECT TextPattern FROM Pattern"));
             ToolStripMenuItem patterns = f.Get<ToolStripMenuItem>("tsmPattern");
             txt.Text = "";
             patterns.DropDownItems[1].PerformClick();
-            Assert.Equal("Привет, @Name", txt.Text);
+            Assert.Equal("Спасибо, @Name", txt.Text);
 
             Ui.OnDialog<frmPattern>(d => d.Get<DataGridView>("dgPattern").Rows[0].Cells[0].Value = "Приветствие");
             f.Call("tsmEditPettern_Click");
@@ -46,8 +46,8 @@ namespace SMS_Client2010.Tests
 
             Ui.Answer("Yes");
             f.Get<CheckBox>("chbTranslit").Checked = true;
-            Assert.Equal("Privet, @Name", txt.Text);
-            Assert.Equal("13 147 1 2", Counters(f));
+            Assert.Equal("Spasibo, @Name", txt.Text);
+            Assert.Equal("14 146 1 2", Counters(f));
             f.Dispose();
         }
 
@@ -84,6 +84,20 @@ namespace SMS_Client2010.Tests
             Assert.Equal("Акция", Ui.Db("SELECT NamePattern FROM Pattern"));
             item.PerformClick();
             Assert.Equal("Ура Скидка 10%", txt.Text);
+            f.Dispose();
+        }
+
+        // the service that records the mailing can't be reached: the mailing is not sent, and the user is told why
+        [Fact]
+        public void MailingRefusedWithMessageWhenServiceIsUnreachable()
+        {
+            MainForm f = Ui.Start(null, Reg + "UPDATE Property SET Proxy = 1, AdressPr = 'localhost', PortPr = '1';" + Ab(1, "Иванов", "79161234561", selected: 1));
+            f.Get<TextBox>("txtTextSMS").Text = "Привет";
+            Ui.Answer("Yes", "Yes");
+            f.Call("butSend_Click");
+            Assert.Equal("Ошибка соединения с сервером! Рассылка не отправлена.", Ui.Messages[Ui.Messages.Count - 1]);
+            Assert.Equal(0L, Ui.Db("SELECT COUNT(*) FROM GurnalSMSString"));
+            Assert.Equal(1L, Ui.Db("SELECT COUNT(*) FROM [User] WHERE SELECTED"));
             f.Dispose();
         }
 

@@ -8,7 +8,8 @@ namespace SMS_Client2010.Tests
         [Fact]
         public void FirstStartShowsNewDatabaseInMainWindow()
         {
-            MainForm f = Ui.Start(null, "UPDATE [Login] SET REGISTER = 1");
+            // the balance never asked for: its cell is empty
+            MainForm f = Ui.Start(null, "UPDATE [Login] SET REGISTER = 1; UPDATE Property SET LastBalance = NULL");
             Assert.Equal("0 СМС кредитов", f.Get<Label>("lblBalance").Text);
             TreeView tv = f.Get<TreeView>("tvGroup");
             Assert.Equal("ВСЕ", tv.Nodes[0].Text);

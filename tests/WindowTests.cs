@@ -34,7 +34,6 @@ namespace SMS_Client2010.Tests
             // Mono keeps HKLM in MONO_REGISTRY_PATH; the Run key that every Windows has is made there
             string dir = Ui.NewDir();
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(dir, "registry"));
-            Registry.LocalMachine.CreateSubKey(Run).Close();
             MainForm f = Ui.Start(dir, "UPDATE [Login] SET REGISTER = 1");
             // the program's folder: the stand-in beside it
             File.Copy(Path.Combine(Ui.Bin, "Sheduler.exe"), "Sheduler.exe");
@@ -42,6 +41,16 @@ namespace SMS_Client2010.Tests
             File.Copy(Path.Combine(Ui.Bin, "Sheduler", "Sheduler.exe"), Path.Combine("Sheduler", "Sheduler.exe"));
             try
             {
+                // the Run key can't be written (here it is missing): the scheduler starts without autorun
+                f.Call("butGoPlan_Click");
+                Assert.True(Ui.Pump(() => Process.GetProcessesByName("Sheduler").Length == 1, 10));
+                Assert.Equal(new[] { "Ошибка добавления планировщика в Автозагрузку", "Планировщик запущен" }, Ui.Messages);
+                Ui.Messages.Clear();
+                f.Call("butStopPlan_Click");
+                Assert.True(Ui.Pump(() => Process.GetProcessesByName("Sheduler").Length == 0, 10));
+                Ui.Messages.Clear();
+
+                Registry.LocalMachine.CreateSubKey(Run).Close();
                 f.Call("butStopPlan_Click");
                 Assert.Equal(new[] { "Ошибка исключения планировщика Автозагрузки", "Планировщик остановлен" }, Ui.Messages);
                 Ui.Messages.Clear();
@@ -52,7 +61,7 @@ namespace SMS_Client2010.Tests
                 Assert.True(Ui.Pump(() => Process.GetProcessesByName("Sheduler").Length == 0, 10));
                 Assert.Null(Registry.LocalMachine.OpenSubKey(Run).GetValue("Планировщик СМС рассылки"));
                 Assert.Equal(new[] { "Планировщик запущен", "Планировщик остановлен" }, Ui.Messages);
-                Assert.Equal(4L, Ui.Db("SELECT COUNT(*) FROM Gurnal_Event"));
+                Assert.Equal(8L, Ui.Db("SELECT COUNT(*) FROM Gurnal_Event"));
             }
             finally
             {
@@ -78,7 +87,8 @@ namespace SMS_Client2010.Tests
             Click(f, "linkNewVersion");
             Assert.True(f.IsDisposed);
             Assert.True(Ui.Pump(() => File.ReadAllLines(args).Length == 2, 10));
-            Assert.Equal(new[] { "http://my.sms-service.example/Default.aspx?Login=demo&Password=a%26b",
+            // the login page over HTTPS, the password not in its address
+            Assert.Equal(new[] { "https://my.sms-service.example/Default.aspx?Login=demo",
                 "http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update.rar" }, File.ReadAllLines(args));
         }
 

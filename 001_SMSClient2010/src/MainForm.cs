@@ -24,9 +24,15 @@ namespace SMS_Client2010
                     oledbCmd.CommandText = "INSERT INTO BlackList ( Phone ) SELECT SelectBlackListAdd.PHONE_NAMBER FROM SelectBlackListAdd;";
                     oledbCmd.Connection = new OleDbConnection(mdlConst.conn);
                     oledbCmd.Connection.Open();
-                    oledbCmd.ExecuteNonQuery();
-                    oledbCmd.Connection.Close();
-                    daBlackList.Fill(dsMain1.BlackList);
+                    try
+                    {
+                        oledbCmd.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        oledbCmd.Connection.Close();
+                        daBlackList.Fill(dsMain1.BlackList);
+                    }
                     mdlConst.CreateEvent("Черный список телефонов сформирован на основании отчета отправки СМС!", 2, true);
                 }
             }
@@ -152,8 +158,16 @@ namespace SMS_Client2010
         private void butGoPlan_Click(object sender, EventArgs e)
         {
             //открываем реестр
-            RegistryKey software = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\", true);
-            software.SetValue("Планировщик СМС рассылки", Environment.CurrentDirectory.ToString() + @"\Sheduler.exe");
+            try
+            {
+                RegistryKey software = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\", true);
+                software.SetValue("Планировщик СМС рассылки", Environment.CurrentDirectory.ToString() + @"\Sheduler.exe");
+                software.Close();
+            }
+            catch
+            {
+                mdlConst.CreateEvent("Ошибка добавления планировщика в Автозагрузку", 0, true);
+            }
             
             Process p = new Process();
             p.StartInfo.FileName = "Sheduler.exe";
@@ -169,6 +183,7 @@ namespace SMS_Client2010
             {
                 software = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run\\", true);
                 software.DeleteValue("Планировщик СМС рассылки");
+                software.Close();
             }
             catch
             {
@@ -261,9 +276,15 @@ namespace SMS_Client2010
                         }
                         cmd.Connection = new OleDbConnection(mdlConst.conn);
                         cmd.Connection.Open();
-                        cmd.ExecuteNonQuery();
-                        cmd.Connection.Close();
-                        daOneSend.Fill(dsMain1.GurnalSMSString);
+                        try
+                        {
+                            cmd.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            cmd.Connection.Close();
+                            daOneSend.Fill(dsMain1.GurnalSMSString);
+                        }
                         string fromDate = dtHome.Value.Month + "/" + dtHome.Value.Day + "/" + dtHome.Value.Year;
                         string toDate = dtEnd.Value.Month + "/" + dtEnd.Value.Day + "/" + dtEnd.Value.Year;
                         string findNin = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
@@ -364,23 +385,29 @@ namespace SMS_Client2010
                 cmd.Parameters.Add("@toDate", OleDbType.Date).Value = dtEnd.Value.Date;
                 cmd.Connection = new OleDbConnection(mdlConst.conn);
                 cmd.Connection.Open();
-                OleDbDataReader oledbRec = cmd.ExecuteReader();
-                double kol = 0;
-                double smsLen = 0;
-                double stPay = 0.42;
-                double pay = 0;
-                string tmp;
-                while (oledbRec.Read())
+                try
                 {
-                    kol = int.Parse(oledbRec[0].ToString());
-                    tmp = oledbRec[1].ToString();
-                    smsLen = GetKolSMS(tmp) * kol;
-                    pay = stPay * smsLen;
-                    table.Rows.Add(Convert.ToDateTime(oledbRec[2].ToString()).ToLongDateString(),
-                        kol, smsLen, pay, tmp);
+                    OleDbDataReader oledbRec = cmd.ExecuteReader();
+                    double kol = 0;
+                    double smsLen = 0;
+                    double stPay = 0.42;
+                    double pay = 0;
+                    string tmp;
+                    while (oledbRec.Read())
+                    {
+                        kol = int.Parse(oledbRec[0].ToString());
+                        tmp = oledbRec[1].ToString();
+                        smsLen = GetKolSMS(tmp) * kol;
+                        pay = stPay * smsLen;
+                        table.Rows.Add(Convert.ToDateTime(oledbRec[2].ToString()).ToLongDateString(),
+                            kol, smsLen, pay, tmp);
+                    }
+                    table.AcceptChanges();
                 }
-                table.AcceptChanges();
-                cmd.Connection.Close();
+                finally
+                {
+                    cmd.Connection.Close();
+                }
 
                 tableInterval.AssignToReport(true, report);
 
@@ -418,13 +445,13 @@ namespace SMS_Client2010
             if (x86 == null)
             {
                 mdlConst.GetInfoNewVersion((bool)dsMain1.Property.Rows[0]["Proxy"], dsMain1.Property.Rows[0]["AdressPr"].ToString(), dsMain1.Property.Rows[0]["PortPr"].ToString(), dsMain1.Property.Rows[0]["NamePr"].ToString(), dsMain1.Property.Rows[0]["PassPr"].ToString());
-                Process.Start("xdg-open", "http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update.rar");
+                mdlConst.OpenUrl("http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update.rar");
                 Close();
             }
             else
             {
                 mdlConst.GetInfoNewVersion((bool)dsMain1.Property.Rows[0]["Proxy"], dsMain1.Property.Rows[0]["AdressPr"].ToString(), dsMain1.Property.Rows[0]["PortPr"].ToString(), dsMain1.Property.Rows[0]["NamePr"].ToString(), dsMain1.Property.Rows[0]["PassPr"].ToString());
-                Process.Start("xdg-open", "http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update-x64.rar");
+                mdlConst.OpenUrl("http://www.tornevex.ru/download/SMSSend/update/SMSSender-2010-update-x64.rar");
                 Close();
             }
         }

@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 # Stand-in for the outside services the program talks to, which can't be had on this machine:
 # the DEVINO SMS gateway web service (http://gw1.devinosms.com/WebService.asmx: GetCreditBalance,
-# SendTextMessage, GetMessageState), the vendor's SendSMSUser web service (http://velnolia.ru/:
+# SendTextMessage, GetMessageState), its timed-sending service (http://webservice.devinosms.com/SendTimeSms.asmx:
+# SendTimeTextMessage, a message held until its send date), the vendor's SendSMSUser web service (http://velnolia.ru/:
 # AddSendSMSUser, InformationServices), and - when the program's proxy points here - the Internet
 # addresses of mdlConst.inet (http://www.google.com) and of the update check
 # (http://updates.example/download/SMSSend/update/newver.txt, infonew.txt).
@@ -20,6 +21,7 @@ from xml.sax.saxutils import escape
 
 SOAP_NS = "http://schemas.xmlsoap.org/soap/envelope/"
 DEVINO_NS = "http://gw1.devinosms.com/WebService.asmx"
+TIME_NS = "http://webservice.devinosms.com/SendTimeSms.asmx"
 SRVUS_NS = "http://velnolia.ru/"
 
 # GSM 03.38 default alphabet; the extension table characters take two septets
@@ -68,7 +70,7 @@ class Gateway:
         balance = self.accounts[a["smsUser"]][1] if status == "OK_Operation_Completed" else 0
         return status, [("balance", str(balance))], "balance=%s" % balance
 
-    def SendTextMessage(self, a):
+    def SendTextMessage(self, a, when=None):
         login, destination, text = a.get("smsUser", ""), a.get("destinationAddress", ""), a.get("messageData", "")
         status = self.check_login(login, a.get("password", ""))
         ids = []
@@ -81,13 +83,18 @@ class Gateway:
             status = "Error_Not_Enough_Credits"
         else:
             self.accounts[login][1] -= parts
-            now = datetime.datetime.now().replace(microsecond=0)
+            now = when or datetime.datetime.now().replace(microsecond=0)
             for _ in range(parts):
                 ids.append(str(next(self.ids)))
                 self.messages[ids[-1]] = (login, destination.lstrip("+"), now)
         items = "".join("<string>%s</string>" % i for i in ids)
-        return status, [("messageIds", items)], "to=%s parts=%d ids=%s credits=%s" % (
-            destination, parts, ",".join(ids), self.accounts[login][1] if login in self.accounts else "-")
+        return status, [("messageIds", items)], "to=%s parts=%d ids=%s credits=%s%s" % (
+            destination, parts, ",".join(ids), self.accounts[login][1] if login in self.accounts else "-",
+            " at=%s" % when.isoformat() if when else "")
+
+    def SendTimeTextMessage(self, a):
+        # the client's local send time (xsd:dateTime; its offset is this machine's)
+        return self.SendTextMessage(a, datetime.datetime.fromisoformat(a.get("sendDate", "")[:19]))
 
     def GetMessageState(self, a):
         login, message_id = a.get("smsUser", ""), a.get("messageId", "")
@@ -99,7 +106,8 @@ class Gateway:
                 status = "Error_Invalid_MessageID"
             else:
                 updated = message[2]
-                state = ("Error_Invalid_Destination_Address" if message[1] in self.missing
+                state = ("Enqueued" if updated > datetime.datetime.now()
+                         else "Error_Invalid_Destination_Address" if message[1] in self.missing
                          else "Delivered_To_Recipient")
         return status, [("updatedDate", updated.isoformat()), ("messageState", state)], \
             "id=%s state=%s" % (message_id, state)
@@ -114,6 +122,7 @@ class Gateway:
 
 OPERATIONS = {
     (DEVINO_NS, "GetCreditBalance"), (DEVINO_NS, "SendTextMessage"), (DEVINO_NS, "GetMessageState"),
+    (TIME_NS, "SendTimeTextMessage"),
     (SRVUS_NS, "AddSendSMSUser"), (SRVUS_NS, "InformationServices"),
 }
 

@@ -22,8 +22,10 @@ namespace SMS_Client2010
         private void butAdd_Click(object sender, EventArgs e)
         {
             //новая строка добавляется сразу в таблицу и открывается для ввода
-            dsMain1.NameAdress.Rows.Add(dsMain1.NameAdress.NewRow());
-            dgNameAdress.CurrentCell = dgNameAdress.Rows[dgNameAdress.Rows.Count - 1].Cells[0];
+            //при сортировке по столбцу новая строка встает не в конец списка - ищем ее по ключу
+            DataRow row = dsMain1.NameAdress.NewRow();
+            dsMain1.NameAdress.Rows.Add(row);
+            dgNameAdress.CurrentCell = dgNameAdress.Rows[bsNameAdress.Find("ID", row["ID"])].Cells[0];
             dgNameAdress.BeginEdit(true);
         }
 

@@ -54,8 +54,14 @@ namespace SMS_Client2010
             Cmd.Parameters.AddWithValue("@TextEvent", TextEvent ?? "");
             Cmd.Connection = new OleDbConnection(mdlConst.conn);
             Cmd.Connection.Open();
-            Cmd.ExecuteNonQuery();
-            Cmd.Connection.Close();
+            try
+            {
+                Cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                Cmd.Connection.Close();
+            }
 
             if (ShowMess == true)
             {
@@ -127,8 +133,8 @@ namespace SMS_Client2010
             Text = Text.Replace("р", "r");
             Text = Text.Replace("Р", "R");
 
-            Text = Text.Replace("с", "c");
-            Text = Text.Replace("С", "C");
+            Text = Text.Replace("с", "s");
+            Text = Text.Replace("С", "S");
 
             Text = Text.Replace("т", "t");
             Text = Text.Replace("Т", "T");
@@ -256,6 +262,15 @@ namespace SMS_Client2010
                 return;
             }
 
+        }
+
+        // Открывает адрес в браузере или почтовой программе (вне Windows - через xdg-open)
+        public static void OpenUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", url);
+            else
+                System.Diagnostics.Process.Start(url);
         }
         #endregion Procedures
     }

@@ -38,5 +38,15 @@ namespace SMS_Client2010.Properties {
                 return ((string)(this["SMS_Client_Consol_com_devinosms_gw1_DEVINO"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8085/SendTimeSms.asmx")]
+        public string SMS_Client_Consol_com_devinosms_gw11_SendTimeSms {
+            get {
+                return ((string)(this["SMS_Client_Consol_com_devinosms_gw11_SendTimeSms"]));
+            }
+        }
     }
 }

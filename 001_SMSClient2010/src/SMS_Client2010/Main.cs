@@ -213,14 +213,7 @@ namespace SMS_Client2010
                 if (!isErrSMS)
                 {
                     if (strWhereO != "") strWhereO += " or ";
-                    if (!isErrPhoneSMS)
-                    {
-                        strWhereO += "([STATUS]='Ошибка адресата')";
-                    }
-                    else
-                    {
-                        strWhereO += "(substring([STATUS],1,6)='Ошибка')";
-                    }
+                    strWhereO += "(substring([STATUS],1,6)='Ошибка')";
                 }
                 if (!isErrPhoneSMS)
                 {

@@ -247,7 +247,7 @@ namespace SMS_Client2010
                 //ПОЧТА
                 dsMain1.Property.Rows[0]["Email"] = txtMail.Text;
                 dsMain1.Property.Rows[0]["SMTPServer"] = txtSMTPSer.Text;
-                dsMain1.Property.Rows[0]["SMTPPort"] = Int32.Parse(txtSMTPPort.Text);
+                if (Int32.TryParse(txtSMTPPort.Text, out t)) dsMain1.Property.Rows[0]["SMTPPort"] = t;
                 dsMain1.Property.Rows[0]["SMTPName"] = txtSMTPName.Text;
                 dsMain1.Property.Rows[0]["SMTPPass"] = txtSMTPPass.Text;
                 dsMain1.Property.Rows[0]["SMTPSSL"] = cbSSl.Checked;
@@ -631,15 +631,21 @@ namespace SMS_Client2010
                         cmd.CommandText = "DELETE * FROM [User] WHERE (" + sf + ")";
                         cmd.Connection = new OleDbConnection(mdlConst.conn);
                         cmd.Connection.Open();
-                        cmd.ExecuteNonQuery();
-                        //удаляем по аналогии все группы
-                        sf = sf.Replace("IDGroup", "id");
-                        sf = "(" + sf + ") and (id<>" + NameIDGr + ")";
-                        cmd.CommandText = "DELETE * FROM [Kategory] WHERE (" + sf + ")";
-                        cmd.ExecuteNonQuery();
-                        cmd.Connection.Close();//закрываем комманду
-                        daAbonent.Fill(dsMain1.User);
-                        daCategory.Fill(dsMain1.Kategory);
+                        try
+                        {
+                            cmd.ExecuteNonQuery();
+                            //удаляем по аналогии все группы
+                            sf = sf.Replace("IDGroup", "id");
+                            sf = "(" + sf + ") and (id<>" + NameIDGr + ")";
+                            cmd.CommandText = "DELETE * FROM [Kategory] WHERE (" + sf + ")";
+                            cmd.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            cmd.Connection.Close();//закрываем комманду
+                            daAbonent.Fill(dsMain1.User);
+                            daCategory.Fill(dsMain1.Kategory);
+                        }
                         FillTreeView(tvGroup, dsMain1.Kategory);//перезагружаем дерево
                         tvGroup.ExpandAll();
                         tvGroup.SelectedNode = tvGroup.Nodes.Find(NameIDGrRoot, true)[0];
@@ -656,14 +662,20 @@ namespace SMS_Client2010
                     cmd.CommandText = "DELETE * FROM [User] WHERE (" + sf + ")";
                     cmd.Connection = new OleDbConnection(mdlConst.conn);
                     cmd.Connection.Open();
-                    cmd.ExecuteNonQuery();
-                    //удаляем по аналогии все группы
-                    sf = sf.Replace("IDGroup", "id");
-                    cmd.CommandText = "DELETE * FROM [Kategory] WHERE (" + sf + ")";
-                    cmd.ExecuteNonQuery();
-                    cmd.Connection.Close();//закрываем комманду
-                    daAbonent.Fill(dsMain1.User);
-                    daCategory.Fill(dsMain1.Kategory);
+                    try
+                    {
+                        cmd.ExecuteNonQuery();
+                        //удаляем по аналогии все группы
+                        sf = sf.Replace("IDGroup", "id");
+                        cmd.CommandText = "DELETE * FROM [Kategory] WHERE (" + sf + ")";
+                        cmd.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        cmd.Connection.Close();//закрываем комманду
+                        daAbonent.Fill(dsMain1.User);
+                        daCategory.Fill(dsMain1.Kategory);
+                    }
                     FillTreeView(tvGroup, dsMain1.Kategory);//перезагружаем дерево
                     tvGroup.ExpandAll();
                     tvGroup.SelectedNode = tvGroup.Nodes.Find(NameIDGrRoot, true)[0];

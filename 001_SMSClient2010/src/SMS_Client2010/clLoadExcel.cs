@@ -19,6 +19,7 @@ namespace SMS_Client2010
         public string gr_filter;//--фильтр группы и ее подгрупп
         public int[] IndexRow;//--номера столбцов: Name, Otch, Family, Phone, Sex, Birthday, Mail, Pole1, Pole2, Pole3, Pole4 (-1 - не загружать)
         public int count_abonent;//--колво строк с абонентами
+        public string err_mess;//--текст ошибки, прервавшей загрузку
 
         private List<object[]> rows;
 
@@ -58,9 +59,10 @@ namespace SMS_Client2010
         //--Загружаем абонентов в базу
         public void Load()
         {
+            OleDbCommand cm = new OleDbCommand();
             try
             {
-                OleDbCommand cm = new OleDbCommand();
+                err_mess = "";
                 cm.Connection = new OleDbConnection(mdlConst.conn);
                 cm.Connection.Open();
                 if (delBase)
@@ -109,8 +111,14 @@ namespace SMS_Client2010
                 }
                 cm.Connection.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                err_mess = ex.Message;
+            }
+            finally
+            {
+                cm.Connection.Close();//--закрывает и незакрытый reader
+                cm.Dispose();
             }
         }
 

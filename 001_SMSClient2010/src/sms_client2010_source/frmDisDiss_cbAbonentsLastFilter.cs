@@ -113,7 +113,7 @@ namespace SMS_Client2010
                     sDd2 = txtBirthday.Text.Substring(0, 2).Replace(" ", "");
 
                     if (txtBirthday.Text.Length > 3)
-                        sMm2 = txtBirthday.Text.Substring(3, txtBirthday.Text.Length - 3);
+                        sMm2 = txtBirthday.Text.Substring(3, txtBirthday.Text.Length - 3).Replace(" ", "");
 
                     otbor_txtBirthday = sDd2 + "." + sMm2;
                     if (otbor_txtBirthday != ".")
@@ -240,8 +240,15 @@ namespace SMS_Client2010
             }
             cm.Connection = new OleDbConnection(mdlConst.conn);
             cm.Connection.Open();
-            cm.ExecuteNonQuery();
-            cm.Connection.Close();
+            try
+            {
+                cm.ExecuteNonQuery();
+            }
+            finally
+            {
+                cm.Connection.Close();
+                cm.Dispose();
+            }
         }
     }
 }

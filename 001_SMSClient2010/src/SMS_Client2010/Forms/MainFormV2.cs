@@ -324,7 +324,7 @@ namespace SMS_Client2010
 			daAbonent.Fill(dsMain1.User);
 			daPropExcel.Fill(dsMain1.PropExcel);
 
-			if (dsMain1.Property.Rows[0]["LastBalance"] != null)
+			if (dsMain1.Property.Rows[0]["LastBalance"] != DBNull.Value)
 			{
 				balance=int.Parse(dsMain1.Property.Rows[0]["LastBalance"].ToString());
 			}
@@ -625,38 +625,38 @@ namespace SMS_Client2010
 		private void linkRegWeb_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkRegWeb.LinkVisited = true;
-			Process.Start("xdg-open", "http://my.sms-service.example/Registration.aspx");
+			mdlConst.OpenUrl("http://my.sms-service.example/Registration.aspx");
 		}
 
 		private void linkEnterWeb_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkEnterWeb.LinkVisited = true;
-			Process.Start("xdg-open", "http://my.sms-service.example/Default.aspx?Login="+Uri.EscapeDataString(txtRegLogin.Text)+"&Password="+Uri.EscapeDataString(txtPass.Text));
+			mdlConst.OpenUrl("https://my.sms-service.example/Default.aspx?Login="+Uri.EscapeDataString(txtRegLogin.Text));
 		}
 
 		private void linkTestWeb_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkTestWeb.LinkVisited = true;
-			Process.Start("xdg-open", "http://www.sms-service.example/info_test.html");
+			mdlConst.OpenUrl("http://www.sms-service.example/info_test.html");
 		}
 
 		private void linkMailInfo_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkMailInfo.LinkVisited = true;
-			Process.Start("xdg-open", "mailto:info@sms-service.example");
+			mdlConst.OpenUrl("mailto:info@sms-service.example");
 		}
 
 		private void linkMailSupport_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkMailSupport.LinkVisited = true;
-			Process.Start("xdg-open", "mailto:support@sms-service.example");
+			mdlConst.OpenUrl("mailto:support@sms-service.example");
 		}
 
 
 		private void linkHTTP_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.linkHTTP.LinkVisited = true;
-			Process.Start("xdg-open", "http://www.sms-service.example/");
+			mdlConst.OpenUrl("http://www.sms-service.example/");
 		}
 
 		#endregion 

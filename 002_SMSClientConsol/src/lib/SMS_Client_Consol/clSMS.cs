@@ -26,6 +26,7 @@ namespace SMS_Client_Consol
         public bool IsSend;//--признак отправки всем
         public int countSMS;//колво отправленных смс
         public int num_err;
+        public string err_mess;//--текст ошибки, прервавшей отправку
         public int maxCountPacket;//--макс. кол-во SMS в пакете
 
         //-----------------------------
@@ -70,10 +71,11 @@ namespace SMS_Client_Consol
         //--Отправляем сообщения
         public void SendSMS()
         {
+            OleDbCommand cm = new OleDbCommand();
             try
             {
                 num_err = 0;
-                OleDbCommand cm = new OleDbCommand();
+                err_mess = "";
                 cm.Connection = new OleDbConnection(mdlConst.conn);
                 cm.Connection.Open();
                 string szApr = "";
@@ -121,10 +123,10 @@ namespace SMS_Client_Consol
                 }
                 else
                 {
-                   DEVINO service = new DEVINO();
+                   com.devinosms.gw11.SendTimeSms service = new com.devinosms.gw11.SendTimeSms();
                     for (int i = 0; i < countSMS; i++)
                     {
-                        service.SendTextMessage(login, pass, phone[i], text[i], name, true, flash, 2000, out msgids);
+                        service.SendTimeTextMessage(login, pass, phone[i], text[i], name, true, flash, 2000, date, out msgids);
                         if (msgids.Length > 0)
                         {
                             textMess = text[i];
@@ -159,8 +161,13 @@ namespace SMS_Client_Consol
                 }
                 cm.Connection.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                err_mess = ex.Message;
+            }
+            finally
+            {
+                cm.Connection.Close();
             }
         }
 

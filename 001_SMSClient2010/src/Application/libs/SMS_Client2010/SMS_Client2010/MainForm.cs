@@ -28,11 +28,18 @@ namespace SMS_Client2010
 
                 daAbonent.Fill(dsMain1.User);
 
-                string s = "Загрузка данных номеров абонентов из файла Excel успешно завершена!";
-                s = s + " \nПри загрузке данных выполнена игнорирование дублирующих номеров абонентов!";
-                if (exc.delBase) s = s + " \nПри загрузке старая база абонентов успешно удалена!";
-                MessageBox.Show(s, "Импорт!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                mdlConst.CreateEvent("Успешная загрузка внешней базы абонентов!", 2, false);
+                if (exc.percent < exc.count_abonent)
+                {
+                    mdlConst.CreateEvent("Загрузка данных номеров абонентов из файла Excel прервана! Обработано " + exc.percent.ToString() + " записей из " + exc.count_abonent.ToString() + ". \n" + exc.err_mess, 0, true);
+                }
+                else
+                {
+                    string s = "Загрузка данных номеров абонентов из файла Excel успешно завершена!";
+                    s = s + " \nПри загрузке данных выполнена игнорирование дублирующих номеров абонентов!";
+                    if (exc.delBase) s = s + " \nПри загрузке старая база абонентов успешно удалена!";
+                    MessageBox.Show(s, "Импорт!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    mdlConst.CreateEvent("Успешная загрузка внешней базы абонентов!", 2, false);
+                }
                 lblNumAbInGroup.Text = "Список абонентов выбранной группы. Всего абонентов - " + dgAllAbonent.Rows.Count.ToString();
                 dgAllAbonent.Refresh();
             }
@@ -61,9 +68,15 @@ namespace SMS_Client2010
                 upd.CommandText = "DELETE * FROM [User] WHERE (" + filt+")";
                 upd.Connection = new OleDbConnection(mdlConst.conn);
                 upd.Connection.Open();
-                upd.ExecuteNonQuery();
-                upd.Connection.Close();
-                daAbonent.Fill(dsMain1.User);
+                try
+                {
+                    upd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    upd.Connection.Close();
+                    daAbonent.Fill(dsMain1.User);
+                }
             }
             lblNumAbInGroup.Text = "Список абонентов выбранной группы. Всего абонентов - " + dgAllAbonent.Rows.Count.ToString();
         }
@@ -81,8 +94,14 @@ namespace SMS_Client2010
                     upd.CommandText = "UPDATE [User] SET [User].SELECTED = False WHERE (((User.id)=" + i.ToString() + "));";
                     upd.Connection = new OleDbConnection(mdlConst.conn);
                     upd.Connection.Open();
-                    upd.ExecuteNonQuery();
-                    upd.Connection.Close();
+                    try
+                    {
+                        upd.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        upd.Connection.Close();
+                    }
                 }
                 CalcPredOtpr();
             }
@@ -103,14 +122,21 @@ namespace SMS_Client2010
                 upd.CommandText = "UPDATE [User] SET [User].SELECTED = False WHERE (((User.SELECTED)=True));";
                 upd.Connection = new OleDbConnection(mdlConst.conn);
                 upd.Connection.Open();
-                upd.ExecuteNonQuery();
-                upd.Connection.Close();
-                daAbonent.Fill(dsMain1.User);
+                try
+                {
+                    upd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    upd.Connection.Close();
+                    daAbonent.Fill(dsMain1.User);
+                }
                 CalcPredOtpr();
                 this.Cursor = Cursors.Default;
             }
             catch
             {
+                this.Cursor = Cursors.Default;
                 mdlConst.CreateEvent("Ошибка базы данных", 0, true);
             }
         }
@@ -192,6 +218,7 @@ namespace SMS_Client2010
                             catch
                             {
                                 res = false;
+                                url = "Ошибка соединения с сервером! Рассылка не отправлена.";
                             }
                             if (res)
                             {
@@ -298,6 +325,7 @@ namespace SMS_Client2010
                         String str = "Внимание! Во время отправки на некоторые номера отправки не произошло!!!";
                         str = str + " \nВозможно связь с сетью интернет была потеряна.";
                         str = str + " \nНеотправленные номера остались в списке рассылки.";
+                        if (SMS.err_mess != "") str = str + " \n" + SMS.err_mess;
                         MessageBox.Show(str);
                         mdlConst.CreateEvent("Рассылка СМС завершена с ошибками!", 1, false);
                         RaschetSMS();
@@ -476,12 +504,25 @@ namespace SMS_Client2010
                 upd.CommandText = "UPDATE [User] SET [User].SELECTED = False WHERE (((User.SELECTED)=True));";
                 upd.Connection = new OleDbConnection(mdlConst.conn);
                 upd.Connection.Open();
-                upd.ExecuteNonQuery();
-                upd.Connection.Close();
+                try
+                {
+                    upd.ExecuteNonQuery();
+                }
+                catch
+                {
+                    mdlConst.CreateEvent("Ошибка базы данных", 0, true);
+                }
+                finally
+                {
+                    upd.Connection.Close();
+                }
                 daAbonent.Fill(dsMain1.User);
                 this.Cursor = Cursors.Default;
 
-                mdlConst.CreateEvent("Рассылка E-mail успешно завершена! ", 2, true);
+                if (mail.num_err == 0)
+                    mdlConst.CreateEvent("Рассылка E-mail успешно завершена! ", 2, true);
+                else
+                    mdlConst.CreateEvent("Рассылка E-mail завершена с ошибками! Не отправлено писем: " + mail.num_err.ToString() + " \n" + mail.err_mess, 1, true);
             }
         }
 
@@ -607,8 +648,14 @@ namespace SMS_Client2010
                     upd.CommandText = "UPDATE [User] SET [User].SELECTED = False WHERE (((User.id)=" + i.ToString() + "));";
                     upd.Connection = new OleDbConnection(mdlConst.conn);
                     upd.Connection.Open();
-                    upd.ExecuteNonQuery();
-                    upd.Connection.Close();
+                    try
+                    {
+                        upd.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        upd.Connection.Close();
+                    }
                 }
                 CalcPredOtpr();
             }
@@ -629,13 +676,20 @@ namespace SMS_Client2010
                 upd.CommandText = "UPDATE [User] SET [User].SELECTED = False WHERE (((User.SELECTED)=True));";
                 upd.Connection = new OleDbConnection(mdlConst.conn);
                 upd.Connection.Open();
-                upd.ExecuteNonQuery();
-                upd.Connection.Close();
-                daAbonent.Fill(dsMain1.User);
+                try
+                {
+                    upd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    upd.Connection.Close();
+                    daAbonent.Fill(dsMain1.User);
+                }
                 this.Cursor = Cursors.Default;
             }
             catch
             {
+                this.Cursor = Cursors.Default;
                 mdlConst.CreateEvent("Ошибка базы данных", 0, true);
             }
         }
@@ -644,6 +698,7 @@ namespace SMS_Client2010
         {
             string result = "";
             if (text != null) text = text.Replace("'", "''");
+            if (text != null) text = System.Text.RegularExpressions.Regex.Replace(text, @"[\[\]*%]", "[$0]");
             switch (Pole)
             {
                 case 0:

@@ -368,6 +368,36 @@ namespace SMS_Client_Consol.com.devinosms.gw11 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="SendTimeSmsSoap", Namespace="http://webservice.devinosms.com/SendTimeSms.asmx")]
+    public partial class SendTimeSms : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public SendTimeSms() {
+            this.Url = global::SMS_Client2010.Properties.Settings.Default.SMS_Client_Consol_com_devinosms_gw11_SendTimeSms;
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.devinosms.com/SendTimeSms.asmx/SendTimeTextMessage", RequestNamespace="http://webservice.devinosms.com/SendTimeSms.asmx", ResponseNamespace="http://webservice.devinosms.com/SendTimeSms.asmx", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public CommandStatus SendTimeTextMessage(string smsUser, string password, string destinationAddress, string messageData, string sourceAddress, bool deliveryReport, bool flashMessage, int validityPeriod, System.DateTime sendDate, out string[] messageIds) {
+            object[] results = this.Invoke("SendTimeTextMessage", new object[] {
+                        smsUser,
+                        password,
+                        destinationAddress,
+                        messageData,
+                        sourceAddress,
+                        deliveryReport,
+                        flashMessage,
+                        validityPeriod,
+                        sendDate});
+            messageIds = ((string[])(results[1]));
+            return ((CommandStatus)(results[0]));
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class SendTimeTextMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
