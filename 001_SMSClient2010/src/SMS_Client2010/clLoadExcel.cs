@@ -109,7 +109,6 @@ namespace SMS_Client2010
                     }
                     percent++;
                 }
-                cm.Connection.Close();
             }
             catch (Exception ex)
             {
