@@ -6,7 +6,6 @@ using System.Threading;
 using System.Diagnostics;
 using Microsoft.Win32;
 using System.Net;
-using SMS_Client2010.ru.velnolia.srvus;
 
 namespace SMS_Client2010
 {
@@ -72,9 +71,9 @@ namespace SMS_Client2010
                     }
                     string fromDate = dtHome.Value.Month + "/" + dtHome.Value.Day + "/" + dtHome.Value.Year;
                     string toDate = dtEnd.Value.Month + "/" + dtEnd.Value.Day + "/" + dtEnd.Value.Year;
-                    string tmpString = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
-                    tmpString += " and ([status]='Отправлено' or [status]='Неизвестно' or [status]='')";
-                    drAnsw = dsMain1.GurnalSMSString.Select(tmpString);
+                    string filter = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
+                    filter += " and ([status]='Отправлено' or [status]='Неизвестно' or [status]='')";
+                    drAnsw = dsMain1.GurnalSMSString.Select(filter);
                     int kol = drAnsw.Length;
                     SMS.login = dsMain1.Login.Rows[0]["LOGIN"].ToString();
                     SMS.pass = dsMain1.Login.Rows[0]["PASSWORD"].ToString();
@@ -114,10 +113,7 @@ namespace SMS_Client2010
 
                 tableInterval.Columns.Add("Date1", typeof(DateTime));
                 tableInterval.Columns.Add("Date2", typeof(DateTime));
-                DateTime date1, date2;
-                date1 = dtHome.Value;
-                date2 = dtEnd.Value;
-                tableInterval.Rows.Add(date1, date2);
+                tableInterval.Rows.Add(dtHome.Value, dtEnd.Value);
 
                 tableInterval.AcceptChanges();
 
@@ -129,15 +125,15 @@ namespace SMS_Client2010
                 table.Columns.Add("TIME", typeof(DateTime));
                 string fromDate = dtHome.Value.Month + "/" + dtHome.Value.Day + "/" + dtHome.Value.Year;
                 string toDate = dtEnd.Value.Month + "/" + dtEnd.Value.Day + "/" + dtEnd.Value.Year;
-                string findNin = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
-                DataRow[] rofRows = dsMain1.GurnalSMSString.Select(findNin);
-                for (int i = 0; i < rofRows.Length; i++)
+                string filter = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
+                DataRow[] rows = dsMain1.GurnalSMSString.Select(filter);
+                for (int i = 0; i < rows.Length; i++)
                 {
-                    table.Rows.Add(rofRows[i]["PHONE_NAMBER"].ToString(),
-                        rofRows[i]["TEXT_SMS"].ToString(),
-                        rofRows[i]["STATUS"].ToString(),
-                        rofRows[i]["DATE"].ToString(),
-                        rofRows[i]["TIME"].ToString()
+                    table.Rows.Add(rows[i]["PHONE_NAMBER"].ToString(),
+                        rows[i]["TEXT_SMS"].ToString(),
+                        rows[i]["STATUS"].ToString(),
+                        rows[i]["DATE"].ToString(),
+                        rows[i]["TIME"].ToString()
                         );
                 }
                 table.AcceptChanges();
@@ -161,7 +157,7 @@ namespace SMS_Client2010
             try
             {
                 RegistryKey software = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\", true);
-                software.SetValue("Планировщик СМС рассылки", Environment.CurrentDirectory.ToString() + @"\Sheduler.exe");
+                software.SetValue("Планировщик СМС рассылки", Environment.CurrentDirectory + @"\Sheduler.exe");
                 software.Close();
             }
             catch
@@ -219,7 +215,7 @@ namespace SMS_Client2010
                         }
                         if (frm.chcSend.Checked == true)
                         {
-                            if (stroka.ToString() != "")
+                            if (stroka != "")
                             {
                                 stroka += " OR ([STATUS]='Отправлено')";
                             }
@@ -287,8 +283,8 @@ namespace SMS_Client2010
                         }
                         string fromDate = dtHome.Value.Month + "/" + dtHome.Value.Day + "/" + dtHome.Value.Year;
                         string toDate = dtEnd.Value.Month + "/" + dtEnd.Value.Day + "/" + dtEnd.Value.Year;
-                        string findNin = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
-                        dvOtpr.RowFilter = findNin;
+                        string filter = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
+                        dvOtpr.RowFilter = filter;
                         MakePicturesReport();
                         mdlConst.CreateEvent("Список отправки СМС сообщений очищен!", 2, true);
                     }
@@ -319,8 +315,8 @@ namespace SMS_Client2010
             {
                 string fromDate = dtHome.Value.Month + "/" + dtHome.Value.Day + "/" + dtHome.Value.Year;
                 string toDate = dtEnd.Value.Month + "/" + dtEnd.Value.Day + "/" + dtEnd.Value.Year;
-                string findNin = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
-                dvOtpr.RowFilter = findNin;
+                string filter = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
+                dvOtpr.RowFilter = filter;
                 dsMain1.Property.Rows[0]["DATE_END"] = dtEnd.Value.ToShortDateString();
                 MakePicturesReport();
             }
@@ -336,8 +332,8 @@ namespace SMS_Client2010
             {
                 string fromDate = dtHome.Value.Month + "/" + dtHome.Value.Day + "/" + dtHome.Value.Year;
                 string toDate = dtEnd.Value.Month + "/" + dtEnd.Value.Day + "/" + dtEnd.Value.Year;
-                string findNin = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
-                dvOtpr.RowFilter = findNin;
+                string filter = "([DATE] >= #" + fromDate + "#) and ([DATE] <=#" + toDate + "#)";
+                dvOtpr.RowFilter = filter;
                 dsMain1.Property.Rows[0]["DATE_HOME"] = dtHome.Value.ToShortDateString();
                 MakePicturesReport();
             }
@@ -359,10 +355,7 @@ namespace SMS_Client2010
 
                 tableInterval.Columns.Add("Date1", typeof(DateTime));
                 tableInterval.Columns.Add("Date2", typeof(DateTime));
-                DateTime date1, date2;
-                date1 = dtHome.Value;
-                date2 = dtEnd.Value;
-                tableInterval.Rows.Add(date1, date2);
+                tableInterval.Rows.Add(dtHome.Value, dtEnd.Value);
 
                 tableInterval.AcceptChanges();
 
@@ -435,7 +428,7 @@ namespace SMS_Client2010
 
         private void tvHelp_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            webBrowser1.Url = new Uri("http://www.sms.tornevex.ru/soft-help/"+tvHelp.SelectedNode.Name.ToString() + ".html");
+            webBrowser1.Url = new Uri("http://www.sms.tornevex.ru/soft-help/"+tvHelp.SelectedNode.Name + ".html");
 
         }
 
