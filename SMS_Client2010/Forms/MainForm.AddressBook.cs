@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using System.IO.Ports;
-using FastReport;
-using System.Web.Services;
 
 namespace SMS_Client2010
 {
@@ -317,9 +314,9 @@ namespace SMS_Client2010
             //и обновлять при ДОБАВЛЕНИИ/ИЗМЕНЕНИИ/УДАЛЕНИИ АБОНЕНТА
             try
             {
-                string nameIDGr = tvGroup.SelectedNode.Name.ToString();
-                string idname = dsMain1.Kategory.Select("id = " + nameIDGr)[0]["NameKategory"].ToString();
-                GroupNow = idname;
+                string nameIDGr = tvGroup.SelectedNode.Name;
+                string nameGroup = dsMain1.Kategory.Select("id = " + nameIDGr)[0]["NameKategory"].ToString();
+                GroupNow = nameGroup;
                 idGroupNow = Int32.Parse(nameIDGr);
                 filtGAb = "";
                 if (nameIDGr == "1")
@@ -339,7 +336,7 @@ namespace SMS_Client2010
                     {
                         dvAllAb.RowFilter = filtGAb;
                     }
-                    lblNumAbInGroup.Text = "Абонентов в группе <" + idname + "> - " + dgAllAbonent.Rows.Count.ToString();
+                    lblNumAbInGroup.Text = "Абонентов в группе <" + nameGroup + "> - " + dgAllAbonent.Rows.Count.ToString();
                 }
             }
             catch
@@ -464,7 +461,7 @@ namespace SMS_Client2010
 
         private void butOpen_Click(object sender, EventArgs e)
         {
-            string IDUSER = dgAllAbonent.CurrentRow.Cells["id_ab"].Value.ToString();//IDазать пользователя для редак.
+            string IDUSER = dgAllAbonent.CurrentRow.Cells["id_ab"].Value.ToString();//ID абонента для редактирования
             DataRow Rd = dsMain1.User.Select("id=" + IDUSER)[0];//Выбрали строку
             //заполняем форму данными абонента
             frmEditAbonent frm = new frmEditAbonent();
@@ -589,13 +586,13 @@ namespace SMS_Client2010
         {
             try
             {
-                string IDUSER = dgAllAbonent.CurrentRow.Cells["id_ab"].Value.ToString();//IDазать пользователя для редак.
+                string IDUSER = dgAllAbonent.CurrentRow.Cells["id_ab"].Value.ToString();//ID абонента для редактирования
                 DataRow Rd = dsMain1.User.Select("id=" + IDUSER)[0];//Выбрали строку
-                string AA = Rd["FAMIL_USER"].ToString() + " " + Rd["Name_USER"].ToString() + " " + Rd["OTCH_USER"].ToString();
-                if (MessageBox.Show("Вы уверены, что хотите удалить абонента <" + AA + ">?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                string nameAb = Rd["FAMIL_USER"].ToString() + " " + Rd["Name_USER"].ToString() + " " + Rd["OTCH_USER"].ToString();
+                if (MessageBox.Show("Вы уверены, что хотите удалить абонента <" + nameAb + ">?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     Rd.Delete();
-                    mdlConst.CreateEvent("Абонент <" + AA + "> успешно удален!", 2, true);
+                    mdlConst.CreateEvent("Абонент <" + nameAb + "> успешно удален!", 2, true);
                 }
                 lblNumAbInGroup.Text = "Список абонентов выбранной группы. Всего абонентов - " + dgAllAbonent.Rows.Count.ToString();
 
@@ -610,12 +607,12 @@ namespace SMS_Client2010
         {
             try
             {
-                string NameIDGr = tvGroup.SelectedNode.Name.ToString();
+                string NameIDGr = tvGroup.SelectedNode.Name;
                 string NameIDGrRoot = dsMain1.Kategory.Rows[0]["id"].ToString();
                 DataRow DrGroup = dsMain1.Kategory.Select("id = " + NameIDGr)[0];
-                string idname = DrGroup["NameKategory"].ToString();
-                string dG = "Вы уверены, что хотите удалить группу <" + idname + ">?";
-                dG += "\nВсе подгруппы и абоненты будут удалены!";
+                string nameGroup = DrGroup["NameKategory"].ToString();
+                string sMess = "Вы уверены, что хотите удалить группу <" + nameGroup + ">?";
+                sMess += "\nВсе подгруппы и абоненты будут удалены!";
 
                 if (NameIDGr == NameIDGrRoot)
                 {
@@ -652,7 +649,7 @@ namespace SMS_Client2010
                     }
                     return;
                 }
-                if (MessageBox.Show(dG, "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (MessageBox.Show(sMess, "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     string sf = makeStrFilterGroup(NameIDGr);
                     dsMain1.User.Clear();
