@@ -16,7 +16,7 @@ namespace SMS_Client2010
             {
                 dtHome.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_HOME"].ToString());
                 dtEnd.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_END"].ToString());
-                string strWhereD, strWhereS, strFilter;
+                string strWhereD;
                 string strWhereO = "";
                 strWhereD = "([DATE] >= #" + dtHome.Value.Month + "/" + dtHome.Value.Day + "/" +
                             dtHome.Value.Year +
@@ -76,7 +76,7 @@ namespace SMS_Client2010
             {
                 dtHome.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_HOME"].ToString());
                 dtEnd.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_END"].ToString());
-                string strWhereD, strWhereS, strFilter;
+                string strWhereD;
                 string strWhereO = "";
                 strWhereD = "([DATE] >= #" + dtHome.Value.Month + "/" + dtHome.Value.Day + "/" +
                             dtHome.Value.Year +
@@ -135,7 +135,7 @@ namespace SMS_Client2010
             {
                 dtHome.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_HOME"].ToString());
                 dtEnd.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_END"].ToString());
-                string strWhereD, strWhereS, strFilter;
+                string strWhereD;
                 string strWhereO = "";
                 strWhereD = "([DATE] >= #" + dtHome.Value.Month + "/" + dtHome.Value.Day + "/" +
                             dtHome.Value.Year +
@@ -194,7 +194,7 @@ namespace SMS_Client2010
             {
                 dtHome.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_HOME"].ToString());
                 dtEnd.Value = DateTime.Parse(dsMain1.Property.Rows[0]["DATE_END"].ToString());
-                string strWhereD, strWhereS, strFilter;
+                string strWhereD;
                 string strWhereO = "";
                 strWhereD = "([DATE] >= #" + dtHome.Value.Month + "/" + dtHome.Value.Day + "/" +
                             dtHome.Value.Year +
@@ -265,7 +265,7 @@ namespace SMS_Client2010
                 timerAnswer.Stop();
                 for (int i = 0; i < drAnsw.Length; i++)
                 {
-                    if (SMS.msgIDAnswer[i] != null && SMS.msgIDAnswer[i] != null)
+                    if (SMS.msgIDAnswer[i] != null)
                     {
                         drAnsw[i]["Status"] = SMS.msgIDAnswer[i];
                     }

@@ -47,7 +47,7 @@ namespace SMS_Client2010
 
         private void butClearAdressBook_Click(object sender, System.EventArgs e)
         {
-            String idNode = tvGroup.SelectedNode.Name.ToString();
+            String idNode = tvGroup.SelectedNode.Name;
             String idRoot = dsMain1.Kategory.Rows[0]["id"].ToString();
 
             System.Data.DataRow[] rows;
@@ -208,12 +208,12 @@ namespace SMS_Client2010
 
                             decimal bal = SMS.GetBalanse();
 
-                            SMS_Client2010.ru.velnolia.srvus.SendSMSUser proxy = new SendSMSUser();
+                            SendSMSUser proxy = new SendSMSUser();
                             string url = "";
                             bool res;
                             try
                             {
-                                res = proxy.AddSendSMSUser(SMS.login, 0, int.Parse(lblKolSMS.Text.ToString()), out url);
+                                res = proxy.AddSendSMSUser(SMS.login, 0, int.Parse(lblKolSMS.Text), out url);
                             }
                             catch
                             {
@@ -237,7 +237,7 @@ namespace SMS_Client2010
                                 return;
                             }
 
-                            if (bal < int.Parse(lblKolSMS.Text.ToString()))
+                            if (bal < int.Parse(lblKolSMS.Text))
                             {
                                 mdlConst.CreateEvent("Ваш баланс недостаточен для отправки SMS рассылки. Пополните счет!", 1, true);
                                 return;
@@ -591,8 +591,7 @@ namespace SMS_Client2010
                 fileDialog1.FileName = "";
                 if (fileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    String path = fileDialog1.FileName;
-                    txtFilePath1.Text = path;
+                    txtFilePath1.Text = fileDialog1.FileName;
                 }
             }
             catch
@@ -608,8 +607,7 @@ namespace SMS_Client2010
                 fileDialog1.FileName = "";
                 if (fileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    String path = fileDialog1.FileName;
-                    txtFilePath2.Text = path;
+                    txtFilePath2.Text = fileDialog1.FileName;
                 }
             }
             catch
@@ -625,8 +623,7 @@ namespace SMS_Client2010
                 fileDialog1.FileName = "";
                 if (fileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    String path = fileDialog1.FileName;
-                    txtFilePath3.Text = path;
+                    txtFilePath3.Text = fileDialog1.FileName;
                 }
             }
             catch

@@ -80,8 +80,6 @@ namespace SMS_Client2010
         {
             try
             {
-                DataGridViewImageColumn imCol = new DataGridViewImageColumn();
-                imCol.Image = imgStatus.Images[1];
                 string str;
                 int i = 0;
                 int NumRec = dvOtpr.Count;
@@ -424,7 +422,7 @@ namespace SMS_Client2010
             cbFiltPole3.SelectedIndex = 3;
 
 			//Версия программы
-			lblCaptionForm.Text="EVLEVEX: SMS - рассылка 2010 (ver."+Application.ProductVersion.ToString()+")";
+			lblCaptionForm.Text="EVLEVEX: SMS - рассылка 2010 (ver."+Application.ProductVersion+")";
 			//Проверка обновлений
 			string NumUpdate=mdlConst.GetUpdateVersion((bool)dsMain1.Property.Rows[0]["Proxy"],dsMain1.Property.Rows[0]["AdressPr"].ToString(),dsMain1.Property.Rows[0]["PortPr"].ToString(),dsMain1.Property.Rows[0]["NamePr"].ToString(),dsMain1.Property.Rows[0]["PassPr"].ToString());
 			if (NumUpdate!="")
