@@ -159,7 +159,6 @@ namespace SMS_Client_Consol
                         percent++;
                     }
                 }
-                cm.Connection.Close();
             }
             catch (Exception ex)
             {

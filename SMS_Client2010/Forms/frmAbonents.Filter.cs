@@ -15,12 +15,12 @@ namespace SMS_Client2010
                 if (txtFamily.Text != "")
                 {
                     if (filterAbonent != "") filterAbonent += " and ";
-                    filterAbonent += "(Famil_User Like '%" + txtFamily.Text.ToString().Replace("'", "''") + "%')";
+                    filterAbonent += "(Famil_User Like '%" + txtFamily.Text.Replace("'", "''") + "%')";
                 }
                 if (txtName.Text != "")
                 {
                     if (filterAbonent != "") filterAbonent += " and ";
-                    filterAbonent += "(Name_User Like '%" + txtName.Text.ToString().Replace("'", "''") + "%')";
+                    filterAbonent += "(Name_User Like '%" + txtName.Text.Replace("'", "''") + "%')";
                 }
                 string s = txtPhone.Text.Replace("'", "''");
                 if (s != "")
@@ -31,17 +31,17 @@ namespace SMS_Client2010
                 if (txtPole1.Text != "")
                 {
                     if (filterAbonent != "") filterAbonent += " and ";
-                    filterAbonent += "(Pole1 Like '%" + txtPole1.Text.ToString().Replace("'", "''") + "%')";
+                    filterAbonent += "(Pole1 Like '%" + txtPole1.Text.Replace("'", "''") + "%')";
                 }
                 if (txtPole2.Text != "")
                 {
                     if (filterAbonent != "") filterAbonent += " and ";
-                    filterAbonent += "(Pole2 Like '%" + txtPole2.Text.ToString().Replace("'", "''") + "%')";
+                    filterAbonent += "(Pole2 Like '%" + txtPole2.Text.Replace("'", "''") + "%')";
                 }
                 if (txtPole3.Text != "")
                 {
                     if (filterAbonent != "") filterAbonent += " and ";
-                    filterAbonent += "(Pole3 Like '%" + txtPole3.Text.ToString().Replace("'", "''") + "%')";
+                    filterAbonent += "(Pole3 Like '%" + txtPole3.Text.Replace("'", "''") + "%')";
                 }
                 if (cbSex.SelectedIndex >= 0)
                 {
@@ -144,7 +144,7 @@ namespace SMS_Client2010
             if (node.Checked)
             {
                 if (filG != "") filG += " or ";
-                filG += "idGroup=" + node.Name.ToString();
+                filG += "idGroup=" + node.Name;
             }
             if (node.Nodes.Count > 0)
                 for (int i = 0; i < node.Nodes.Count; i++)

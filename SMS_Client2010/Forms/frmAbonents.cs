@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace SMS_Client2010
 {

@@ -1,7 +1,5 @@
 using System;
-using System.Text;
 using System.Net;
-using System.Security;
 using System.IO;
 using System.Windows.Forms;
 using System.Data.OleDb;
@@ -221,7 +219,7 @@ namespace SMS_Client2010
                 string VerOnline =  f.ReadLine();
                 f.Close();
 
-                string VerNow = System.Windows.Forms.Application.ProductVersion.ToString();
+                string VerNow = System.Windows.Forms.Application.ProductVersion;
                 if (VerOnline != VerNow)
                 {
                     NumNewVer = VerOnline;
