@@ -27,7 +27,7 @@ namespace SMS_Client2010.Tests
         }
     }
 
-    // Jobs 1 (update check), 9, 10 and 11 through the gateway stand-in
+    // The update check, sending, the balance and the SMS report through the gateway stand-in
     public class GatewayTests : IClassFixture<GatewayStandIn>
     {
         // activated with the stand-in's account, the proxy pointed at the stand-in

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SMS_Client2010.Tests
 {
-    // Jobs 7 and 8: composing the SMS text and picking the mailing list
+    // Composing the SMS text and picking the mailing list
     public class SmsTests
     {
         const string Reg = "UPDATE [Login] SET REGISTER = 1;";
