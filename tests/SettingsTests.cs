@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SMS_Client2010.Tests
 {
-    public class SettingsTests
+    public class SettingsTests : IClassFixture<GatewayStandIn>
     {
         [Fact]
         public void ActivationIsKeptAndDeactivationLocksSending()
@@ -95,6 +95,20 @@ namespace SMS_Client2010.Tests
             ComboBox cb = f.Get<ComboBox>("cbNameAdress");
             Assert.Equal("MyShop", ((DataRowView)cb.Items[0])["NameAdress"]);
             Assert.Equal("MyShop", f.Get<ComboBox>("cbAdressOtpr").Text);
+            f.Dispose();
+
+            // of two names the second is stored: both boxes show it once the window is shown, and the mailing goes out under it
+            Ui.Db("INSERT INTO NameAdress (NameAdress) VALUES ('PromoE2'); UPDATE [Login] SET NAME = 'PromoE2', LOGIN = 'demo', PASSWORD = 'secret';"
+                + "UPDATE Property SET Proxy = 1, AdressPr = 'localhost', PortPr = '8085';"
+                + "INSERT INTO [User] (ID, NAME_USER, PHONE_USER, IDGroup, NameGroup, SELECTED) VALUES (1, 'Иван', '79161234567', 1, 'ВСЕ', 1);");
+            f = Ui.Start(dir);
+            Assert.Equal("PromoE2", f.Get<ComboBox>("cbNameAdress").Text);
+            Assert.Equal("PromoE2", f.Get<ComboBox>("cbAdressOtpr").Text);
+            f.Get<TextBox>("txtTextSMS").Text = "Тест";
+            Ui.Answer("Yes");
+            f.Call("butSend_Click");
+            Assert.True(Ui.Pump(() => !f.Get<Timer>("timerSend").Enabled));
+            lock (Ui.Output) Assert.Contains(Ui.Output, l => l.Contains("SendTextMessage OK_Operation_Completed to=79161234567 from=PromoE2 "));
             f.Dispose();
         }
     }

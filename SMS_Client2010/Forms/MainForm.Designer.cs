@@ -993,7 +993,6 @@ namespace SMS_Client2010
             // 
             // cbAdressOtpr
             // 
-            this.cbAdressOtpr.DataSource = this.dvNameAdress;
             this.cbAdressOtpr.DisplayMember = "NameAdress";
             this.cbAdressOtpr.FormattingEnabled = true;
             this.cbAdressOtpr.Location = new System.Drawing.Point(355, 148);
@@ -2006,7 +2005,6 @@ namespace SMS_Client2010
             // 
             // cbNameAdress
             // 
-            this.cbNameAdress.DataSource = this.dsMain1.NameAdress;
             this.cbNameAdress.DisplayMember = "NameAdress";
             this.cbNameAdress.FormattingEnabled = true;
             this.cbNameAdress.Location = new System.Drawing.Point(270, 79);
@@ -3893,6 +3891,9 @@ namespace SMS_Client2010
             this.contMenuPlaner.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dvGroup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dvNameAdress)).EndInit();
+            // the boxes bind once the form holds them: then the constructor's Text selects the stored name
+            this.cbNameAdress.DataSource = this.dsMain1.NameAdress;
+            this.cbAdressOtpr.DataSource = this.dvNameAdress;
             this.ResumeLayout(false);
 
         }

@@ -88,8 +88,8 @@ class Gateway:
                 ids.append(str(next(self.ids)))
                 self.messages[ids[-1]] = (login, destination.lstrip("+"), now)
         items = "".join("<string>%s</string>" % i for i in ids)
-        return status, [("messageIds", items)], "to=%s parts=%d ids=%s credits=%s%s" % (
-            destination, parts, ",".join(ids), self.accounts[login][1] if login in self.accounts else "-",
+        return status, [("messageIds", items)], "to=%s from=%s parts=%d ids=%s credits=%s%s" % (
+            destination, a.get("sourceAddress", ""), parts, ",".join(ids), self.accounts[login][1] if login in self.accounts else "-",
             " at=%s" % when.isoformat() if when else "")
 
     def SendTimeTextMessage(self, a):
