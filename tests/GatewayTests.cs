@@ -247,8 +247,8 @@ namespace SMS_Client2010.Tests
 
             string[] lines = Ui.Printed(() => f.Call("butPrintAll_Click")).TrimEnd('\n').Split('\n');
             Assert.Equal("Report: report_sms_all.fr3", lines[0]);
-            Assert.Equal(new[] { DateTime.Today.AddDays(-2).ToLongDateString() + "\t1\t2\t0.84\t" + longText,
-                DateTime.Today.ToLongDateString() + "\t2\t2\t0.84\tАкция" }, lines.Skip(6));
+            Assert.Equal(new[] { DateTime.Today.AddDays(-2).ToLongDateString() + "\t1\t2\t0,84\t" + longText,
+                DateTime.Today.ToLongDateString() + "\t2\t2\t0,84\tАкция" }, lines.Skip(6));
             f.Dispose();
         }
     }

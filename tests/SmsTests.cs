@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 using Xunit;
 
@@ -104,10 +105,26 @@ namespace SMS_Client2010.Tests
         [Fact]
         public void MailingListPickedByFilterOneRemovedThenCleared()
         {
-            MainForm f = Ui.Start(null, Reg + Ab(1, "Иванов", "79161234561") + Ab(2, "Петров", "79161234562") + Ab(3, "Иванова", "79161234563"));
+            MainForm f = Ui.Start(null, Reg + Ab(1, "Иванов", "79161234561") + Ab(2, "Петров", "79161234562") + Ab(3, "Иванова", "79161234563")
+                + "UPDATE [User] SET BIRTHDAY = CASE ID WHEN 1 THEN '1990-07-15 00:00:00' WHEN 2 THEN '1985-08-15 00:00:00' ELSE '1990-07-16 00:00:00' END;");
             f.Get<TextBox>("txtTextSMS").Text = "Привет";
-            Ui.OnDialog<frmAbonents>(d => { d.Get<TextBox>("txtFamily").Text = "иван"; d.Get<Button>("butSelAll").PerformClick(); });
+            // the birthday filter by the day, then by day and month (dd.MM, as the Russian culture writes dates)
+            string byBirthday = "";
+            Ui.OnDialog<frmAbonents>(d =>
+            {
+                MaskedTextBox birthday = d.Get<MaskedTextBox>("txtBirthday");
+                foreach (string day in new[] { "15", "1507" })
+                {
+                    birthday.Text = day;
+                    foreach (DataRowView row in d.Get<DataView>("dvAllAb")) byBirthday += row["ID"];
+                    byBirthday += " " + d.Get<Label>("lblNumAbInGroup").Text.EndsWith(" - " + d.Get<DataView>("dvAllAb").Count) + ";";
+                }
+                birthday.Text = "";
+                d.Get<TextBox>("txtFamily").Text = "иван";
+                d.Get<Button>("butSelAll").PerformClick();
+            });
             f.Call("butSelectAdressBook_Click");
+            Assert.Equal("12 True;1 True;", byBirthday);
             DataGridView send = f.Get<DataGridView>("dgSend");
             Assert.Equal(2, send.RowCount);
             Assert.Equal("2", f.Get<Label>("lblKolSMS").Text);

@@ -332,6 +332,7 @@ namespace SMS_Client2010
             // 
             this.txtPole4.Location = new System.Drawing.Point(636, 51);
             this.txtPole4.Mask = "00/00/0000";
+            this.txtPole4.PromptChar = ' ';
             this.txtPole4.Name = "txtPole4";
             this.txtPole4.Size = new System.Drawing.Size(102, 20);
             this.txtPole4.TabIndex = 45;
@@ -443,6 +444,7 @@ namespace SMS_Client2010
             // 
             this.txtBirthday.Location = new System.Drawing.Point(104, 51);
             this.txtBirthday.Mask = "00/00";
+            this.txtBirthday.PromptChar = ' ';
             this.txtBirthday.Name = "txtBirthday";
             this.txtBirthday.Size = new System.Drawing.Size(100, 20);
             this.txtBirthday.TabIndex = 6;
