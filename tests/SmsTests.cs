@@ -113,11 +113,12 @@ namespace SMS_Client2010.Tests
             Ui.OnDialog<frmAbonents>(d =>
             {
                 MaskedTextBox birthday = d.Get<MaskedTextBox>("txtBirthday");
+                DataView shown = d.Get<DataView>("dvAllAb");
                 foreach (string day in new[] { "15", "1507" })
                 {
                     birthday.Text = day;
-                    foreach (DataRowView row in d.Get<DataView>("dvAllAb")) byBirthday += row["ID"];
-                    byBirthday += " " + d.Get<Label>("lblNumAbInGroup").Text.EndsWith(" - " + d.Get<DataView>("dvAllAb").Count) + ";";
+                    foreach (DataRowView row in shown) byBirthday += row["ID"];
+                    byBirthday += " " + d.Get<Label>("lblNumAbInGroup").Text.EndsWith(" - " + shown.Count) + ";";
                 }
                 birthday.Text = "";
                 d.Get<TextBox>("txtFamily").Text = "иван";
